@@ -1,0 +1,109 @@
+using System;
+
+using DeviceDriverAccess;
+using Types;
+
+namespace DeviceDriver.Types
+{
+    /// <summary>
+    /// container class with a value from the type 24-bit-unsigned integer
+    /// </summary>
+    [Serializable()] 
+    public class CAttrValueUnsignedInteger3 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger3
+    {
+        #region Members
+
+        /// <summary>
+        /// the value itself
+        /// </summary>
+        protected uint m_value;
+
+        #endregion
+
+        #region eigener Clone operator
+
+        /// <summary>
+        /// standard function member for correct clone operations
+        /// </summary>
+        protected override void RefClone()
+        {
+            base.RefClone();
+        }
+        #endregion
+
+        #region Constructor/Destructor
+
+        /// <summary>
+        /// normal constructor, initializes the value with zero
+        /// </summary>
+        internal CAttrValueUnsignedInteger3()
+        {
+            this.m_value = 0;
+        }
+
+        /// <summary>
+        /// normal constructor, initializes the value with a new value
+        /// </summary>
+        /// <param name="newValue"></param>
+        internal CAttrValueUnsignedInteger3(uint newValue)
+        {
+            // Stored in a 32-bit uint with no masking, so values above 0xFFFFFF are kept as given.
+            this.m_value = newValue;
+        }
+        #endregion
+
+        #region zusätzliche protected-Methoden
+
+        /// <summary>
+        /// get and set value with only internal access
+        /// </summary>
+        internal uint value
+        {
+            get { return m_value; }
+            set { m_value = value; }
+        }
+
+        /// <summary>
+        /// returns the length
+        /// </summary>
+        public int ByteSize
+        {
+            // Reports 3 bytes even though the field is a 4-byte uint. Code that serialises the
+            // value relies on this size, not on sizeof(uint).
+            get { return 3; }
+        }
+
+        #endregion
+
+        #region Get-Functions
+
+        /// <summary>
+        /// returns value after type-cast
+        /// </summary>
+        /// <returns></returns>
+        public uint GetValue() { return value; }
+
+        /// <summary>
+        /// returns value as .NET object
+        /// </summary>
+        /// <returns>the value</returns>
+        public override ValueType GetValueAnyType() { return value; }
+
+        /// <summary>
+        /// returns the value as string
+        /// </summary>
+        /// <returns>the value</returns>
+        public override string GetValueString() { return value.ToString(); }
+
+        /// <summary>
+        /// returns the type of the value
+        /// </summary>
+        /// <returns>.NET-Type</returns>
+        public override Type GetType()
+        {
+            // Returns the interface type so type checks follow the interface's value ranges.
+            return typeof(IAttrValueUnsignedInteger3);    //die Wertebereiche entsprechen denen der Schnittstellen!
+        }
+        #endregion
+    } //end of class CAttrValueUnsignedInteger3
+} //end of namespace
