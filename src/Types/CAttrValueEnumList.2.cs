@@ -1,11 +1,7 @@
 using System.Xml.Serialization;
 
-using SDKTYPELIBLib;
-using SDKFFPROTOCOLLib;
 
 using global::DeviceDriverAccess;
-using global::DebuggerLayer;
-using global::CWBaseDefinitions;
 
 using global::Types;
 

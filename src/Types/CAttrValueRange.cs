@@ -1,11 +1,7 @@
 using System;
-using System.Windows.Forms;
 
 using Types;
 using DeviceDriver.Types;
-using FF;
-using Common;
-using CWBaseDefinitions;
 using DeviceDriverAccess;
 
 namespace DeviceDriver.Types

@@ -370,7 +370,7 @@ namespace DeviceDriver.Types
                     break;
 
                 case 35:
-                    Factor = 0.000145033;
+                    Factor = 0.000145038;
                     Offset = 0.0;
                     BaseUnit = "Pa";
                     break;
