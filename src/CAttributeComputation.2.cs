@@ -1,7 +1,5 @@
 using Types;
-using DeviceDriver.TableValue;
 using DeviceDriver.Types;
-using DeviceDriver._8026ef25_22ba_11d8_8600_00105a010e4c_3;
 
 namespace DeviceDriver
 {
@@ -14,13 +12,11 @@ namespace DeviceDriver
 
 			#region Private Members
 
-			private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
 
 			/// <summary>
 			/// Used both to read the device value of the primary value type and to destroy the
 			/// dependent parameters.
 			/// </summary>
-			DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 				
 			/// <summary>
 			/// Compares the primary value type read from the device with the value stored in attr.

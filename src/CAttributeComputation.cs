@@ -1,4 +1,3 @@
-using Port;
 using DeviceDriver.Types;
 using Types;
 
@@ -24,9 +23,9 @@ static void StartCompute_attrIdx___analog_input_block_0_PARAM7_PV2_VALUE_cil_con
   // Offsets differ by five so that codes 1251..1255 are skipped while the ids stay contiguous:
   // 1250 gives 256 and 1256 gives 257.
   if (units >= 1000 && units <= 1250)
-    ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = units - 994;
+    ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(units - 994);
   else if (units >= 1256 && units <= 1720)
-    ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = units - 999;
+    ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(units - 999);
 
   // This runs even when no range matched, so the previous unit text becomes valid.
   me.AttributeDelFlags(attr, idx, tAttributeFlags.eInvalid);

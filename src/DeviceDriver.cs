@@ -1,18 +1,9 @@
 using System;
-using Wrapper;
-using Wrapper.Collections;
-using Wrapper.Types.Dd;
 using DeviceDriver;
 using DeviceDriver.Types;
 using Types;
-using DD;
-using DeviceDriver.Exceptions;
-using TDI.Base;
 using DeviceDriver.DeviceInteraction;
-using DevicePropDescSet = Wrapper.Collections.IDevicePropDescList;
-using FF;
 using DeviceDriver.AttributeComputation;
-using HART;
 
 
 namespace DeviceDriver

@@ -2,14 +2,9 @@
 using Types;
 
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
-using CollectionUtil;
 
-using EC1;
-using EC3;
 
 using DeviceDriver.DeviceInteraction;
-using VwData.DataAddresses;
 #endregion // using
 
 namespace DeviceDriver.AttributeComputation

@@ -1,10 +1,5 @@
-using DelComponents.Logging;
-using Common.DataTypes;
 using Types;
 using DeviceDriver.Types;
-using naaogf;
-using DeviceDriver.AttributeManager;
-using DeviceDriver.ModelGenerated;
 using DeviceDriver.DeviceInteraction;
 namespace DeviceDriver.AttributeComputation
 {

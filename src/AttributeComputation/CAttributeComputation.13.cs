@@ -1,12 +1,7 @@
 using Types;
-using DD_Types;
-using DD_ICI;
 using DeviceDriver.Types;
-using DeviceDriver.BusinessLogic;
-using DeviceDriver.DataAccess;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.DebugConnection;
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {

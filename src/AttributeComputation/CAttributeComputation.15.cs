@@ -1,12 +1,6 @@
 using Types;
-using OlsAbstractions;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.Utilities;
-using DeviceDriver.PropertyAccess;
-using System.Xml.Schema;
-using CWBaseDefinitions;
-using PBPointJMBus;
 
 namespace DeviceDriver.AttributeComputation
 {

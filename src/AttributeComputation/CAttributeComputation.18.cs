@@ -3,7 +3,6 @@
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DdDeviceInterface;
 
 namespace DeviceDriver.AttributeComputation
 {

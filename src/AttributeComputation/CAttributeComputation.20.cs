@@ -1,9 +1,4 @@
-using DeviceDriver.Definitions;
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
-using Errors;
-using Exceptions;
-using Services;
 using DeviceDriver.DeviceInteraction;
 
 using Types;

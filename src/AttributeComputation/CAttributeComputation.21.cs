@@ -1,12 +1,7 @@
 using Types;
 
-using DeviceDriver.Global;
 using DeviceDriver.Types;
-using DeviceDriver.Tracing;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ValueQueue;
-using DeviceDriver.AttributeStack;
-using DeviceDriver.AttributeManager;
 
 
 namespace DeviceDriver.AttributeComputation

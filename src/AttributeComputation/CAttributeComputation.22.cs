@@ -1,17 +1,8 @@
 #region Using
 using System;
-using CStackBase;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Exceptions;
-using DeviceDriver.HART;
-using DeviceDriver.Methods;
-using DeviceDriver.PlatformSpecific;
 using DeviceDriver.Types;
-using Globals;
 using Types;
-using AttributeComputationMember = DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods.Member;
-using MethodParamsClass = DeviceDriver.Methods.CDriverMethodParams;
-using MyMethods = DeviceDriver.Methods.CMethodsDriver;
 #endregion
 
 namespace DeviceDriver.AttributeComputation

@@ -1,9 +1,5 @@
 using Types;
-using DeviceDriver.BlockDefinition;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DDServices;
-using DeviceDriver.DevObjects;
-using DeviceDriver.DebuggerLayerInterface;
 using DeviceDriver.Types;
 
 

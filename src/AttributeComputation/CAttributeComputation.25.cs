@@ -1,13 +1,6 @@
-using CommonDefs;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Selector;
 using DeviceDriver.Types;
-using ddSelectorInfo;
 using Types;
-using PropertyCtrl = DeviceDriver.ParameterInitValues.PropertyCtrl;
-using IPropertyCtrl = DeviceDriver.ParameterInitValues.IPropertyCtrl;
-using IPropertyCtrlProvider = DeviceDriver.ParameterInitValues.IPropertyCtrlProvider;
-using NParameterInitValues = DeviceDriver.ParameterInitValues;
 
 namespace DeviceDriver.AttributeComputation
 {

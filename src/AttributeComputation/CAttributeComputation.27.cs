@@ -1,25 +1,6 @@
-using CESysLib;
-using Exceptions;
-using Facilities;
-using SDKTYPELIBLib;
-using Interfaces;
-using SDKFFPROTOCOLLib;
 using Types;
-using DeviceDriver.Common;
-using DeviceDriver.ConsumerInformations;
-using DeviceDriver.ConsumerLinks;
-using DeviceDriver.CyclicReadings;
-using DeviceDriver.DD;
-using DeviceDriver.DDC;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Functionalities;
-using DeviceDriver.INI;
-using DeviceDriver.Logger;
-using DeviceDriver.Persistency;
-using DeviceDriver.Persistency.Access;
-using DeviceDriver.SegmentReadings;
 using DeviceDriver.Types;
-using DeviceDriver.Workers;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -31,7 +12,6 @@ namespace DeviceDriver.AttributeComputation
         /// for that parameter, so a mismatch throws InvalidCastException rather than falling back
         /// to a default.
         /// </summary>
-        CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Sets the handling attribute of IO_OPTS for the given idx. No branch produces a writable

@@ -2,7 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
     using System.Runtime.CompilerServices;
     using Types;
-    using DeviceInteraction;
     
     
     /// <summary>

@@ -8,7 +8,7 @@ namespace DeviceDriver.AttributeComputation
 	/// receives its instance as me. It reads the device through me.m_DeviceInteraction and reaches
 	/// the attribute through me's own Attribute* members.
 	/// </summary>
-	public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		#region StartCompute_functions
 		/// <summary>

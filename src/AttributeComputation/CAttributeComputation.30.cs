@@ -1,15 +1,7 @@
 namespace DeviceDriver.AttributeComputation
 {
    using DeviceDriver.DeviceInteraction;
-   using DeviceDriver.Translation;
-   using DeviceDriver.Data;
-   using DeviceDriver.Tables;
    using DeviceDriver.Types;
-   using DeviceDriver.UserPrograms;
-   using DeviceDriver.UserProgramsOffline;
-   using DeviceDriver.VariableModificationByUserPrograms;
-   using DeviceDriver.VariableModificationByUserProgramsOffline;
-   using _System = global::System;
    using global::Types;
 
    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
@@ -26,7 +18,6 @@ namespace DeviceDriver.AttributeComputation
       /// <summary>
       /// Connection to the device interact part
       /// </summary>
-      private CProducerConsumer m_DeviceInteraction = null;
 
       // Local variables
    }

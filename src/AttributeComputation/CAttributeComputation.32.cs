@@ -1,19 +1,12 @@
-using System.Windows;
 
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.CustomMethods;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
 using Types;
 
-using CWBaseDefinitions;
 
-using DeviceDriver.CustomMethods.Methods_d92fd400_9706_11e1_97af_0800200c9a66;
-using DeviceDriver.CustomMethods.___Dynamic_Variables__;
-using DeviceDriver.CustomMethods.___Function_Blocks__;
-using DeviceDriver.CustomMethods.___VCR__;
 
 
 namespace DeviceDriver.AttributeComputation
@@ -24,7 +17,7 @@ namespace DeviceDriver.AttributeComputation
 							/// <summary>
 							/// Sets the handling attribute of this linearisation table entry from
 							/// the device parameters read for the same idx. Online and offline
-							/// values are therefore judged separately. Only disabled or readOnly is
+							/// values are therefore judged separately. Only disabled or readWrite is
 							/// ever assigned here, so this computation never leaves the entry
 							/// writable.
 							/// </summary>
@@ -34,14 +27,14 @@ namespace DeviceDriver.AttributeComputation
 								// is read. The lock, mode and dataset parameters are not consulted
 								// at all in that case. Every parameter read is cast to
 								// CAttrValueEnum1, so a value of another type throws
-								// InvalidCastException rather than falling through to readOnly.
+								// InvalidCastException rather than falling through to readWrite.
 								if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // CIL is cleared only after the handling value has been written
 							      // on either branch. The attribute is never left with the flag
 							      // removed but its value still stale.
@@ -70,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // Clear CIL before notifying, as in the other entries.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
 							      me.AttributeInformObservers(attr, idx);
@@ -80,7 +73,7 @@ namespace DeviceDriver.AttributeComputation
 							/// Same decision as the other entries. For example, STATUS_LOCKING 4,
 							/// OPERATING_MODE 1, LINEARISATION_TABLE_MODE 2, WRITE_LOCK 1 and no
 							/// download gives disabled. The same values with WRITE_LOCK 0 and
-							/// DATASETSTATE not 0 give readOnly.
+							/// DATASETSTATE not 0 give readWrite.
 							/// </summary>
 							private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM66_LIN_TAB_X_Y_VALUE_102_E_LIN_TAB_Y_VALUE_10_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 							{
@@ -92,7 +85,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // The flag is removed only after the handling value has been
 							      // set.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
@@ -101,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
 							
 							/// <summary>
 							/// Same decision as the other entries. STATUS_LOCKING other than 3 or 4
-							/// always yields readOnly when no download is active, whatever the
+							/// always yields readWrite when no download is active, whatever the
 							/// other values are.
 							/// </summary>
 							private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM67_LIN_TAB_X_Y_VALUE_111_E_LIN_TAB_X_VALUE_11_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -113,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // Clear CIL before notifying observers.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
 							      me.AttributeInformObservers(attr, idx);
@@ -123,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 							/// Same decision as the other entries. OPERATING_MODE and
 							/// LINEARISATION_TABLE_MODE must both match for the lock to disable the
 							/// entry. OPERATING_MODE 1 with LINEARISATION_TABLE_MODE 1 gives
-							/// readOnly even when STATUS_LOCKING is 3.
+							/// readWrite even when STATUS_LOCKING is 3.
 							/// </summary>
 							private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM67_LIN_TAB_X_Y_VALUE_112_E_LIN_TAB_Y_VALUE_11_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 							{
@@ -134,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // Clear CIL before notifying observers.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
 							      me.AttributeInformObservers(attr, idx);
@@ -153,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // Clear CIL before notifying observers.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
 							      me.AttributeInformObservers(attr, idx);
@@ -173,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // Clear CIL before notifying observers.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
 							      me.AttributeInformObservers(attr, idx);
@@ -193,7 +186,7 @@ namespace DeviceDriver.AttributeComputation
 								if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2 ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1 &&((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2) ||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.disabled;
 							      else
-								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
+								((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
 							      // Clear CIL before notifying observers.
 							      me.AttributeDelFlags(attr, idx, tAttributeFlags.CIL);
 							      me.AttributeInformObservers(attr, idx);

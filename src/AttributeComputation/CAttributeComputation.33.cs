@@ -1,10 +1,7 @@
 namespace DeviceDriver.AttributeComputation
 {
-	using DeviceDriver.CommunicationHandling;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.StateMachine;
 	using DeviceDriver.Types;
-	using InformationLayer;
 	using global::Types;
   //------------------------------------------------------------------------------
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

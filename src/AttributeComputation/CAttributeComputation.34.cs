@@ -2,10 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
 using DeviceDriver.Types;
 using global::Types;
-using DeviceDriver.Tools;
-using eNoticeLevel = ScriptTracer.eNoticeLevel;
-using eNotice_Group = ScriptTracer.eNotice_Group;
-using eNotice_Source = ScriptTracer.eNotice_Source;
 
 /// <summary>
 /// Implementation of the interface <see cref="IAttributeComputationDirect_ForDDMethods"/>.

@@ -1,6 +1,5 @@
 using DeviceDriver;
 using DeviceDriver.Types;
-using Values;
 
 using Types;
 

@@ -1,18 +1,6 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeManipulation;
-using DeviceDriver.ParameterValueAccess;
-using DeviceDriver.ParameterAccess;
-using DeviceDriver.ClassAccess;
 using DeviceDriver.DeviceInteraction;
-using LogFacility;
-using CallbacksProtocolLib;
-using ddlstructures;
-using ParamValueTypes;
-using DeviceDriver.OpcGroups.DDUpdates;
-using CWBaseDefinitions;
-using DeviceDriver.OpcGroups.DDs;
-using DeviceDriver.OpcGroups.DD;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,10 +1,7 @@
-using System.Xml.XPath;
 using DeviceDriver.Types;
 using Types;
-using CWBaseDefinitions;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriverAccess;
-using DebuggerLayer;
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -2,8 +2,6 @@ using System;
 
 using Types;
 
-using com.obnora.IAEC.ELU203xxx.Implementation;
-using DDDebug;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 

@@ -1,14 +1,8 @@
 using DeviceDriver;
 using DeviceDriver.Types;
-using Validation;
 using DeviceDriver.DeviceInteraction;
 using Types;
-using Automata;
-using DeviceDriver.AutomataAccess;
-using Automata.CAutomata_action;
-using Utilities;
 using DeviceDriver.AttributeComputation;
-using CWBaseDefinitions;
 
 namespace DeviceDriver.AttributeComputation
 {					  

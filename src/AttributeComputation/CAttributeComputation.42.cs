@@ -4,13 +4,7 @@
 namespace DeviceDriver.AttributeComputation
 {
     using global::Types;
-    using FF;
-    using Enum;
-    using DD;
-    using DDServices;
     using DeviceDriver.Types;
-    using DeviceDriver.OnlineMethods;
-    using DeviceDriver.OfflineMethods;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {

@@ -1,4 +1,3 @@
-using DeviceDriver.Interface;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,10 +1,6 @@
-using Debug;
-using DevComBase;
-using DeviceDriver.AttributeAccess;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriverAccess;
-using AD = DebugHelpers.AttributeDevicedriver;
 
 namespace DeviceDriver.AttributeComputation
 {

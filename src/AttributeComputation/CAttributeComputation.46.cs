@@ -1,16 +1,5 @@
 using DeviceDriver.Types;
-using DeviceDriver.DebugDisplay;
-using DeviceDriver.Helpers;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.PerformanceDeviceViewer;
-using UITaskExecution;
-using UIClientServer;
-using UIClientServerCommands;
-using Util;
-using Conversions;
-using CWBase.Types;
-using CWBase.Conversion;
-using ModuleSettings;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

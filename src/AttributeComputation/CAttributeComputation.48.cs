@@ -1,9 +1,6 @@
 using System.Timers;
 
-using DeviceDriver.DeviceDriverBaseClasses;
 using DeviceDriver.Types;
-using DeviceDriver.Types.Exceptions;
-using DeviceDriver.ContextDependent;
 
 using Types;
 
@@ -11,7 +8,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        private static readonly log4net.ILog log;
 
         #region TB START - NON-GENERATED-CODE
         /// <summary>
@@ -22,7 +18,7 @@ namespace DeviceDriver.AttributeComputation
             // Only the online copy is reconciled, and only when the device interaction is not in
             // NO_REFRESH mode; in every other case the body is skipped and the method only clears
             // the obsolete flag at the end.
-            if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != eRefreshMode.NO_REFRESH)
+            if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // The expected mode is read from the online copy of the mode parameter, and the
                 // cast assumes that parameter holds an enum value. The comparison below reads

@@ -12,7 +12,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	/// <summary>
 	/// Shared by all instances, and used here only for debug output when settings are discarded.
 	/// </summary>
-	private static readonly log4net.ILog log;
 
 	/// <summary>
 	/// Recomputes the operating mode refresh attribute. When the offline operating mode differs
@@ -38,7 +37,7 @@ else
 {
 	// With NO_REFRESH the mode is not compared and nothing is destroyed or recorded, but the
 	// refresh flag is still cleared below.
-	if (me.m_DeviceInteraction.RefreshMode==DataReferencePool.eParameterRefreshMode.NO_REFRESH)
+	if (me.m_DeviceInteraction.RefreshMode==1)
 	{
 		{
 		}

@@ -1,13 +1,5 @@
-using Landezo_Dradalio.Global.Data;
-using Landezo_Dradalio.Global.Auxilliary;
-using Landezo_Dradalio.Global.Exception;
-using Landezo_Dradalio.Global.Interface;
 
-using Landezo_Dradalio.DeviceProtocol.Interface;
-using Landezo_Dradalio.DeviceProtocol.Data;
 
-using Landezo_Dradalio.CommunicationIndependent.Interface;
-using Landezo_Dradalio.CommunicationIndependent.Data;
 
 using DeviceDriver.Types;
 
@@ -36,10 +28,10 @@ namespace DeviceDriver.AttributeComputation
   int unitCode = (int)((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(unitParam, idx)).value;
   // unit codes 1000..1250 map to text ids 6..256, codes 1256..1720 to 257..721
   if( unitCode >= 1000 && unitCode <= 1250 )  {
-    ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = unitCode - 994;
+    ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(unitCode - 994);
   }
   else if( unitCode >= 1256 && unitCode <= 1720 )  {
-    ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = unitCode - 999;
+    ((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(unitCode - 999);
   }
 // Cleared only after the value is set, so observers never see the attribute still marked as
 // pending.

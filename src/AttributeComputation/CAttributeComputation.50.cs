@@ -1,16 +1,11 @@
 using DeviceDriver.Types;
-using DeviceDriver.Exceptions;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeServer;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ABConnector;
-using Softing.FFParser.FBAPI;
 using global::Types;
 
 namespace DeviceDriver.AttributeComputation 
 {
   using log4net;
-  using CWBaseDef;
 
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
@@ -19,7 +14,6 @@ namespace DeviceDriver.AttributeComputation
     /// level only when it is about to destroy parameters, so an unchanged parent produces no log
     /// output.
     /// </summary>
-    private static readonly ILog log = LogManager.GetLogger(CLogUtility.GetCurrentClassName());
 
     /// <summary>
     /// This is the refresh relation for OUT_UNIT_EASY. When that enum changes on the device, it

@@ -8,7 +8,6 @@ namespace DeviceDriver.AttributeComputation
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        private static readonly ILog log;
 
 		/// <summary>
 		/// Recomputes the cached status-locking attribute for one data set, given by idx. When the
@@ -23,7 +22,7 @@ namespace DeviceDriver.AttributeComputation
 			// idxRefreshOnOffline. In every other case nothing is destroyed or stored. Control
 			// drops straight to the flag clear below, so the attribute keeps whatever value it
 			// already had.
-			if ((idx == eOnOfflineIdx.idxOffline) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshOnOffline))
+			if ((idx == eOnOfflineIdx.idxOffline) && (me.m_DeviceInteraction.RefreshMode != 1))
 			{
 				// This is the current status-locking value from the same data set as idx. The cast
 				// and the later value.value read require a non-null CAttrValueEnum1. Any other

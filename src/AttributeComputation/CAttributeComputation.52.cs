@@ -13,8 +13,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private  static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-		internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// StartComputation function for TLO Attribute DTMObjects_0_REFRESH28_SWLock_refresh

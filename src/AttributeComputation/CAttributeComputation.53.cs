@@ -1,12 +1,7 @@
 using System;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
-using Debugger;
 using Types;
-using CCILAL;
-using CCILAL.ComObjectManager;
-using DeviceDriverServices;
-using Common;
 using DeviceDriverAccess;
 
 namespace DeviceDriver.AttributeComputation
@@ -437,62 +432,6 @@ namespace DeviceDriver.AttributeComputation
 
         #endregion
 
-        #region array of attribute constant structures
-
-        /// <summary>
-        /// This table is indexed by (int)eAttributeIdx, as the lookup in the _cond methods shows.
-        /// Each entry's position must match its attribute index, so entries may not be reordered or
-        /// left out.
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const = new DeviceDriver.Types.tAttribute_const[]
-        {
-            #region attribute construction data
-
-            #region Empty attribute
-			new DeviceDriver.Types.tAttribute_const // Item for attribute idx = 0
-            {
-				// Entry 0 has no StartCompute, so a lookup of index 0 computes nothing and the
-				// null check before the call skips it.
-				InstanceType = (DDIPARAM__AttributeComputation.tInstance)Enum.ToObject
-				(
-					typeof( DDIPARAM__AttributeComputation.tInstance ),
-					(DDIPARAM__AttributeComputation.tInstance.iNone)
-				),
-            },
-            #endregion Empty attribute
-			new DeviceDriver.Types.tAttribute_const // Item for attribute attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr
-            {
-                StartCompute = (DeviceDriver.Types.tfpxStartCompute) StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr,
-				InstanceType = (DDIPARAM__AttributeComputation.tInstance)Enum.ToObject
-				(
-					typeof( DDIPARAM__AttributeComputation.tInstance ),
-					(DDIPARAM__AttributeComputation.tInstance.iMultiple)
-				),
-            },
-			new DeviceDriver.Types.tAttribute_const // Item for attribute attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr
-            {
-                StartCompute = (DeviceDriver.Types.tfpxStartCompute) StartCompute_attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr,
-				InstanceType = (DDIPARAM__AttributeComputation.tInstance)Enum.ToObject
-				(
-					typeof( DDIPARAM__AttributeComputation.tInstance ),
-					(DDIPARAM__AttributeComputation.tInstance.iMultiple)
-				),
-            },
-			new DeviceDriver.Types.tAttribute_const // Item for attribute attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr
-            {
-                StartCompute = (DeviceDriver.Types.tfpxStartCompute) StartCompute_attrIdx___analog_input_block_1_UNIT2___unit_ai_out_cil_unit_relation_attr,
-				InstanceType = (DDIPARAM__AttributeComputation.tInstance)Enum.ToObject
-				(
-					typeof( DDIPARAM__AttributeComputation.tInstance ),
-					(DDIPARAM__AttributeComputation.tInstance.iMultiple)
-				),
-            },
-
-#endregion attribute construction data
-
-		};
-
-        #endregion array of attribute constant structures
 
     }
 }

@@ -2,7 +2,6 @@
 using System;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Variables;
 #endregion
 
 namespace DeviceDriver.AttributeComputation
@@ -35,7 +34,6 @@ namespace DeviceDriver.AttributeComputation
 		///		it could possibly omit fields that can be calculated when the compiler is automatically generated.
 		/// )
 		/// </summary>
-    internal readonly static tAttribute_const[] Attribute_const;
 		#endregion
 
 		#endregion
@@ -110,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
         {
           // Offline, the dependent values are destroyed instead of converted. In check refresh
           // mode they are kept.
-          if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshMode.RefreshModeCheck)
+          if (me.m_DeviceInteraction.RefreshMode != 1)
           {
             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -250,7 +248,7 @@ namespace DeviceDriver.AttributeComputation
         else
         {
           // Offline the eleven values are destroyed, except in check refresh mode.
-          if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshMode.RefreshModeCheck)
+          if (me.m_DeviceInteraction.RefreshMode != 1)
           {
             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx);
             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0, idx);
@@ -357,7 +355,7 @@ namespace DeviceDriver.AttributeComputation
         else
         {
           // Offline the four values are destroyed, except in check refresh mode.
-          if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshMode.RefreshModeCheck)
+          if (me.m_DeviceInteraction.RefreshMode != 1)
           {
             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

@@ -2,20 +2,9 @@ namespace DeviceDriver.AttributeComputation
 {
 	using System;
 	using global::Types;
-	using TCPProtocol;
-	using TCPProtocolLayer;
-	using DefaultValueGeneration;
 	using DeviceDriver.Types;
-	using DeviceDriver.VarEx;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.Context;
-	using DeviceDriver.Usecase;
-	using DeviceDriver.DeviceManifestation;
-	using DeviceDriver.DDMethodMapper;
 	using DeviceDriver.AttributeIdTable;
-	using DeviceDriver.Observer;
-	using DeviceDriver.DeviceDriverProcess;
-	using DeviceDriver.RelationTable;
 
 	/// <summary>
 	/// Implements the follow-up calculations
@@ -26,7 +15,6 @@ namespace DeviceDriver.AttributeComputation
 		/// TLO constants
 		/// </summary>
 		#region TLO Attribute_const
-		internal static readonly tAttribute_const[] Attribute_const;
 		#endregion
 
 		#region Function must be invoked, if attributeValueId changed
@@ -100,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Values that are being refreshed from the upload buffer are kept.
-					if( me.m_DeviceInteraction.RefreshMode != RefreshModes.Refresh_Mode__FromUploadBuffer )
+					if( me.m_DeviceInteraction.RefreshMode != 1 )
 					{
 						// vanish all values until dependency unit is readable from device. otherwise user would be confused about improper values
 						me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100, idx);

@@ -1,16 +1,9 @@
 namespace DeviceDriver.AttributeComputation
 {
     using System;
-    using Automation.ClientLib.BusinessLogic;
     using DeviceDriver.AttributeIdTable;
     using global::DeviceDriver.DeviceInteraction;
-    using DeviceDriver.DeviceInteraction.DeviceCommunication;
-    using DeviceDriver.DeviceInteraction.HelperClasses;
-    using DeviceDriver.DeviceInteraction.PDMParser;
-    using DeviceDriver.FunctionBlocks;
-    using global::DeviceDriver.ModelBaseObjects;
     using global::Types;
-    using ClientLibAttributeFSLib;
     using DeviceDriver.Types;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
@@ -18,7 +11,6 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// Indexed by eAttributeIdx. An entry's StartCompute may be null.
         /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         static void StartCompute_attrIdx_DTMObjects_0_UNIT1_AfterLinearizationUnit_relation_cil_unit_relation_attr_cond(DeviceDriver.AttributeComputation.CAttributeComputation me
             , eAttributeIdx attr, eOnOfflineIdx idx

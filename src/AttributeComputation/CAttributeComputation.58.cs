@@ -11,7 +11,6 @@ namespace DeviceDriver.AttributeComputation
 		/// Per-attribute table indexed by (int)eAttributeIdx. Its StartCompute delegate, when set,
 		/// refreshes that attribute's value before it is read.
 		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Resolves the unit string id for OutUnitEasy from the enum value held in device parameter
@@ -151,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// In Parameter refresh mode the cached values are kept. Any other mode drops
 					// them so the next access reads them from the device in the new unit.
-					if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.Parameter)
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						// This list must match the offline conversion list above, entry for entry.
 						// A parameter missing here would keep showing a value in the old unit
@@ -252,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// Cached values are kept in Parameter refresh mode. Otherwise they are dropped
 					// so they are read again in the new unit.
-					if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.Parameter)
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___pressure_cal_basic_0_PARAM14_PRIMARY_VALUE2_E_MEASURED_VALUE, idx);
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___pressure_cal_basic_0_PARAM15_PRIMARY_VALUE_RANGE2_E_PV_PRESSURE_LOWER_RANGE_VALUE, idx);
@@ -323,7 +322,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// Outside Parameter refresh mode, the cached secondary value is dropped so it
 					// is read again in the new unit.
-					if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.Parameter)
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___pressure_cal_basic_0_PARAM29_SECONDARY_VALUE2_VALUE, idx);
 					}

@@ -3,26 +3,12 @@ using Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using tRelationCore;
-using tRelationCore.Producer;
-using tRelationCore.Consumer;
-using SDKTYPELIBLib;
-using CObjDictionary.Consumer;
-using ObjList.Consumer;
-using ObjList.Producer;
-using DeviceDriver.CoreCommunication;
-using DeviceDriver.CoreProducerConsumer.CoreConsumerInterfaces;
-using CWBaseCommonDefinitions.StartRead;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeCalls;
-using DeviceDriver.UnitConversion;
-using DebuggingLayer;
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
         #region Declarations
-        internal static readonly tAttribute_const[] Attribute_const;
         #endregion Declarations
         #region Implemented Methods
         private static void StartCompute_attrIdx_DTMObjects_0_UNIT8_ScaleOutUnitsIndex_relation_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -58,7 +44,7 @@ namespace DeviceDriver.AttributeComputation
                             convertedValue = CUnitConversion.UnitConversion(newUnit, valueBeforeConversion, oldUnit); me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM36_SCALE_OUT1_E_ENGINERING_UNIT_100_PERCENT, idx, convertedValue);
                         }
                     }
-                    else if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.Normal)
+                    else if (me.m_DeviceInteraction.RefreshMode != 1)
                     {
                         // Destroying both scale parameters drops the cached values for this
                         // dataset, so they are fetched again instead of being shown in the
@@ -93,7 +79,7 @@ namespace DeviceDriver.AttributeComputation
 
                 // The relation attribute is computed first, so that the enum list read on the next
                 // lines reflects the current state and not a stale one.
-                eAttributeIdx AttributeIndex = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(0x595, (ushort)eAttrComputIdx.attrComputIdx_relation);
+                eAttributeIdx AttributeIndex = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(0x595, 8);
                 // StartCompute can be null for attributes that need no computation. In that case
                 // the list is used as it is currently stored.
                 CAttributeComputation.Attribute_const[(int)AttributeIndex].StartCompute?.Invoke(me, AttributeIndex, idx);
@@ -138,7 +124,7 @@ namespace DeviceDriver.AttributeComputation
                             double convertedValue = CUnitConversion.UnitConversion(newUnit, valueBeforeConversion, oldUnit); me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM16_SIMULATION_VALUE, idx, convertedValue);
                         }
                     }
-                    else if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.Normal) {; me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM16_SIMULATION_VALUE, idx); }
+                    else if (me.m_DeviceInteraction.RefreshMode != 1) {; me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM16_SIMULATION_VALUE, idx); }
                 }
             }
 
@@ -160,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
                 newUnit = 0;
                 uint myItemIndex = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM15_SIMULATION_UNIT, idx)).value;
 
-                eAttributeIdx AttributeIndex = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(0x65b, (ushort)eAttrComputIdx.attrComputIdx_relation);
+                eAttributeIdx AttributeIndex = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(0x65b, 8);
                 CAttributeComputation.Attribute_const[(int)AttributeIndex].StartCompute?.Invoke(me, AttributeIndex, idx);
                 CAttrValueEnumList enumList = (CAttrValueEnumList)me.AttributeGetValue(AttributeIndex, idx);
                 int itemNo = enumList.GetItem_ItemNo(myItemIndex);
@@ -197,7 +183,7 @@ namespace DeviceDriver.AttributeComputation
                             double convertedValue = CUnitConversion.UnitConversion(newUnit, valueBeforeConversion, oldUnit); me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM112_MEASURED_TEMPERATURE_1, idx, convertedValue);
                         }
                     }
-                    else if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.Normal) {; me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___pressure_cal_basic_0_PARAM112_MEASURED_TEMPERATURE_1, idx); }
+                    else if (me.m_DeviceInteraction.RefreshMode != 1) {; me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___pressure_cal_basic_0_PARAM112_MEASURED_TEMPERATURE_1, idx); }
                 }
             }
 
@@ -218,7 +204,7 @@ namespace DeviceDriver.AttributeComputation
                 newUnit = 0;
                 uint myItemIndex = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM113_TEMPERATURE_UNIT, idx)).value;
 
-                eAttributeIdx AttributeIndex = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(0x603, (ushort)eAttrComputIdx.attrComputIdx_relation);
+                eAttributeIdx AttributeIndex = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(0x603, 8);
                 CAttributeComputation.Attribute_const[(int)AttributeIndex].StartCompute?.Invoke(me, AttributeIndex, idx);
                 CAttrValueEnumList enumList = (CAttrValueEnumList)me.AttributeGetValue(AttributeIndex, idx);
                 int itemNo = enumList.GetItem_ItemNo(myItemIndex);

@@ -1,15 +1,6 @@
-using Common;
-using DDApiCommon;
-using DDApiPolicy;
-using DDAccess;
-using DeviceInteraction;
-using DDItemsDefinitions;
-using BuiltInEnum;
-using Profibus;
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DebuggerLayer.Library;
 
 
 namespace DeviceDriver.AttributeComputation

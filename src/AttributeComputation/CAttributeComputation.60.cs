@@ -1,38 +1,16 @@
 namespace DeviceDriver.AttributeComputation
 {
-using AbstractAttribute;
-using Attributes;
-using CustomerAttributes;
-using AttributeKeyLabels;
-using AbstractClasses;
 using DeviceDriver;
-using DeviceDriver.Classes;
-using DeviceDriver.DeviceAccess;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DevicePresentation;
-using DeviceDriver.DeviceSupport;
-using DeviceDriver.Globals;
-using DeviceDriver.Interfaces;
-using DeviceDriver.Routines;
 using DeviceDriver.Types;
-using CWBase;
-using CWBaseDefinitions;
-using Constants;
-using DeviceAccess;
-using SDKDDMethodHelper;
-using SDKDDMethodTypeLibrary;
-using SDKProtocol;
-using SDKTypeLibrary;
-using StdTypes;
 using Types;
-using DDVariable;
 
 // ***********************************************************************************************
 // **********************************  Compute Functions  ****************************************
 // ***********************************************************************************************
 // The Compute Functions are the implementations of all computed attributes that have
 // a compute element in the source
-public partial class CAttributeComputation: DeviceDriver.Interfaces.IAttributeComputationDirect_ForDDMethods 
+public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods 
 {
   static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM44_PRESSURE_1_AFTER_CALIBRATION_cil_display_format_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
   {

@@ -1,8 +1,6 @@
-using DDDisp;
 using DeviceDriver.DeviceInteraction;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.CommunicationLayer;
 
 namespace DeviceDriver.AttributeComputation
 {

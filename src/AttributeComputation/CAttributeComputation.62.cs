@@ -1,24 +1,6 @@
-using unvell.ReoGrid.Formula;
 using Types;
 using DeviceDriver.Types;
-using SDKTYPELIBLib;
-using DeviceDriver.InteractionLayer;
-using DeviceDriver.AttributeConstruction;
-using DeviceDriver.DeviceFunctionality;
-using DeviceDriver.FBlocksFunctionality;
-using DeviceDriver.FBlocksFunctionality.BlockClasses;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.FBlocksFunctionality.SrcDst;
-using DeviceDriver.CommunicationLines;
-using DeviceDriverMT;
-using ViewableItems;
-using Visualizations;
-using unvell.ReoGrid;
-using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Actions;
-using unvell.ReoGrid.Rendering;
-using unvell.ReoGrid.Editor;
-using DeviceDriver.FfLinker.FfAccess;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,14 +1,5 @@
-using DeviceDriver.Main;
-using DeviceDriver.CommunicationManagement;
 using DeviceDriver.Types;
-using DeviceDriver.SharedMemory;
-using DeviceDriver.Tools.Common;
-using DeviceDriver.Tools.Trace;
-using DeviceDriver.Tools.Report;
-using DeviceDriver.Tools.TypeConversion;
-using DataTypes;
 using Types;
-using DeviceDriver.ComDTM;
 using System.Timers;
 
 

@@ -1,12 +1,8 @@
-using MethodDispatcher_ProtectionRequest;
 
 using Types;
 
-using DeviceDriver.Debugger;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.CommandSet;
 using DeviceDriver.Types;
-using DeviceDriver.View;
 using DeviceDriverAccess;
 
 

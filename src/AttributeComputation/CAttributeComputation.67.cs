@@ -3,7 +3,6 @@ using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using System.Threading;
-using DeviceDriver.Compute;
 using DeviceDriver.AttributeComputation;
 
 namespace DeviceDriver.AttributeComputation
@@ -90,12 +89,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private readonly int m_InstanceNo = m_Instances++;
 
-    private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
     /// <summary>
     /// Read once when the type initializes, so changing the logger level later does not enable
     /// these debug messages.
     /// </summary>
-    private static readonly bool isDebugEnabled = log.IsDebugEnabled;
     private static int m_Instances = 0;
 
     private eParamIdx __DDC__DATASETMODIFIED = eParamIdxConvinient.__DDC__DATASETMODIFIED;
@@ -108,189 +105,6 @@ namespace DeviceDriver.AttributeComputation
 
     internal bool DownloadActive = false;
     #endregion constants needed...
-
-    #region RequiredForCompute, DependendAttributes and ParamDependendAttributes....
-    /// <summary>
-    /// Attributes reference this list by an index range in their tRequiredForCompute entry.
-    /// </summary>
-    private readonly static eParamIdx[] RequiredForCompute =
-    {
-        eParamIdx.idxParam___pressure_cal_basic_0_PARAM114_GENERIC_DEVICE_TYPE
-    };
-
-    /// <summary>
-    /// Flat list shared by all parameters. ParamDependendAttributes selects an inclusive index
-    /// range of it for each parameter.
-    /// </summary>
-    private readonly static eAttributeIdx[] DependendAttributes =
-    {
-        eAttributeIdx.idxValue_Attr_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxEnumerated_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxEnumerated_Selection_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxEnumerated_Selection_Selection_A_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxEnumerated_Selection_Selection_B_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxHREF_Index_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxQUOTE_MODITEM_NAMES_0_VASelectedItems_DVTName,
-        eAttributeIdx.idxHREF_Index_0_VASelectedItems_UBName,
-        eAttributeIdx.idxQUOTE_MODITEM_NAMES_0_VASelectedItems_UBName,
-        eAttributeIdx.idxHREF_Index_0_VASelectedItems_VASelectedItemsName,
-        eAttributeIdx.idxQUOTE_MODITEM_NAMES_0_VASelectedItems_VASelectedItemsName,
-        eAttributeIdx.idxValue_Attr_0_VASelectedItems_UBName,
-        eAttributeIdx.idxValue_Attr_0_VASelectedItems_VASelectedItemsName,
-        eAttributeIdx.idxEnumerated_0_VASelectedItems_UBName,
-        eAttributeIdx.idxEnumerated_0_VASelectedItems_VASelectedItemsName,
-        eAttributeIdx.idxEnumerated_Selection_0_VASelectedItems_UBName,
-        eAttributeIdx.idxEnumerated_Selection_Selection_A_0_VASelectedItems_UBName,
-        eAttributeIdx.idxEnumerated_Selection_Selection_B_0_VASelectedItems_UBName,
-        eAttributeIdx.idxEnumerated_Selection_0_VASelectedItems_VASelectedItemsName,
-        eAttributeIdx.idxEnumerated_Selection_Selection_A_0_VASelectedItems_VASelectedItemsName,
-        eAttributeIdx.idxEnumerated_Selection_Selection_B_0_VASelectedItems_VASelectedItemsName
-    };
-
-    /// <summary>
-    /// One entry per eParamIdx, indexed by (int)param. The only parameter here covers the whole
-    /// DependendAttributes list, entries 0..20, so a change to it touches all 21 attributes.
-    /// </summary>
-    private readonly static tDependendAttributes[] ParamDependendAttributes =
-    {
-        // idxParam___pressure_cal_basic_0_PARAM114_GENERIC_DEVICE_TYPE
-        new tDependendAttributes( 0, (ushort)(DependendAttributes.Length - 1)),
-    };
-    #endregion RequiredForCompute, DependendAttributes and ParamDependendAttributes....
-
-    /// <summary>
-    /// Indexed by (int)eAttributeIdx, so entries must stay in enum order. Entries with three
-    /// elements use the enumeration compute method, and the rest only clear their dirty flag.
-    /// </summary>
-    internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[]
-    {
-        // idxValue_Attr_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(3, 3),
-            new tRequiredForCompute( 2, 0),
-            StartCompute_attrIdx_DTMObjects_0_LOCAL12_BLOCK_DOWNLOAD_OVERWRITE_SELECTION_enumerated
-        ),
-        // idxEnumerated_Selection_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_Selection_A_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_Selection_B_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxHREF_Index_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxQUOTE_MODITEM_NAMES_0_VASelectedItems_DVTName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxHREF_Index_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxQUOTE_MODITEM_NAMES_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxHREF_Index_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxQUOTE_MODITEM_NAMES_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxValue_Attr_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxValue_Attr_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(3, 3),
-            new tRequiredForCompute( 2, 0),
-            StartCompute_attrIdx_DTMObjects_0_LOCAL12_BLOCK_DOWNLOAD_OVERWRITE_SELECTION_enumerated
-        ),
-        // idxEnumerated_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(3, 3),
-            new tRequiredForCompute( 2, 0),
-            StartCompute_attrIdx_DTMObjects_0_LOCAL12_BLOCK_DOWNLOAD_OVERWRITE_SELECTION_enumerated
-        ),
-        // idxEnumerated_Selection_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_Selection_A_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_Selection_B_0_VASelectedItems_UBName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_Selection_A_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        ),
-        // idxEnumerated_Selection_Selection_B_0_VASelectedItems_VASelectedItemsName
-        new tAttribute_const(
-            new tNumElements(0, 0),
-            new tRequiredForCompute( 1, 0),
-            StartComputeGeneric4ConstValue
-        )
-    };
 
     #region StartObserve and StopObserve handling...
     private void HandleStartObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)

@@ -1,16 +1,11 @@
 using log4net;
 using System;
 using DeviceDriverAccess;
-using SDKTYPELIBLib;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Debug;
 using System.Threading;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.CHART_ATTRIBUTE;
 using DeviceDriver.DeviceInteraction;
-using SDKFFPROTOCOLLib;
-using DebuggerLayer;              // using directives in implemenation only
 using tAttributeIdx = DeviceDriver.Types.eAttributeIdx;
 using tParamIdx = DeviceDriver.Types.eParamIdx;
 
@@ -39,19 +34,15 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private const int RefreshRelationAttrEnd = 2044;
 
-		private static readonly ILog log = LogManager.GetLogger(typeof(CAttributeComputation));
 		/// <summary>
 		/// The debug level is read once, at type initialisation. Changing the log level later does
 		/// not change the output guarded by this flag.
 		/// </summary>
-		private static readonly bool isDebugEnabled = log.IsDebugEnabled;
 
-		private static readonly tParamIdx[] RequiredForCompute;
 
-		internal static readonly tAttribute_const[] Attribute_const;
 #endregion
 
-		public void StartAttributeComputation(CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+		public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
 		{
 			if (isDebugEnabled)
 			{

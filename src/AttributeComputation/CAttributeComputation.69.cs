@@ -10,8 +10,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         //############################ trace and log informations ###################
-        private static readonly ILog log = LogManager.GetLogger(
-                 System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
 
         // Methode to dump out all related attribute informations
@@ -119,7 +117,6 @@ namespace DeviceDriver.AttributeComputation
         static readonly eParamIdx[] RequiredForCompute;
         static readonly eAttributeIdx[] DependendAttributes;
         static readonly tDependendAttributes[] ParamDependendAttributes;
-        internal static readonly tAttribute_const[] Attribute_const;
 
         // Methode to dump out statistic information about computing costs
         internal unsafe void GetStatistics()

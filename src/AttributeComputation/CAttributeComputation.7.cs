@@ -4,9 +4,6 @@ namespace DeviceDriver.AttributeComputation
 
     using DeviceDriver;
     using DeviceDriver.Types;
-    using DeviceDriver.Abtract;
-    using DeviceDriver_DebugLayer.CustomCode;
-    using XmlDeviceDefinition = DeviceDriver.XmlDeviceDefinitionLoader;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {

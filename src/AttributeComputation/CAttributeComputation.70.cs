@@ -1,7 +1,6 @@
 using log4net;
 using log4net.Appender;
 using DeviceDriver;
-using DeviceDriver.HelperClasses;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;

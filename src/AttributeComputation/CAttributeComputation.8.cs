@@ -1,12 +1,9 @@
 using Types;
 
-using CommCommon;
 
 using DeviceDriver.Types;
 
-using pGlobalContexts;
 
-using core;
 
 namespace DeviceDriver.AttributeComputation
 {

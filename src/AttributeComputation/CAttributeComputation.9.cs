@@ -1,6 +1,5 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using DD;
     using DeviceDriver;
     using DeviceDriver.DeviceInteraction;
     using DeviceDriver.Types;

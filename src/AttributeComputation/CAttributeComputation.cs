@@ -1,12 +1,10 @@
 namespace DeviceDriver.AttributeComputation
 {
 	using System;
-	using CCodeUtilities;
 	using DeviceDriver;
 	using DeviceDriver.Types;
 	using DeviceDriver.AttributeComputation;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.DDObjectOrientModel;
 	using DeviceDriver.DDMethods;
 	using global::Types;
 	public partial class CAttributeComputation :IAttributeComputationDirect_ForDDMethods
@@ -38,7 +36,6 @@ namespace DeviceDriver.AttributeComputation
 #endregion
 
 		private CGetODComputation m_GetODComputation;
-		private CProducerConsumer m_DeviceInteraction;
 
 		private CDeviceDriver.eExecutionMode m_ExecutionMode;
 		private IDebuggerLayer m_DebuggerLayer;
@@ -87,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 		}
 
-		internal CProducerConsumer DeviceInteraction
+		internal DeviceDriver.DeviceInteraction.CProducerConsumer DeviceInteraction
 		{
 			get
 			{

@@ -1,9 +1,5 @@
 namespace DeviceDriver.AttributeComputation {
-    using CWBaseDefinitions;
-    using DeviceDriver.ParamCheck;
     using DeviceDriver.Types;
-    using DeviceDriver.Exceptions;
-    using DebuggerLayer;
     using Types;
     
     

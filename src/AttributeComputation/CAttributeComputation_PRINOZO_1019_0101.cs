@@ -7,7 +7,6 @@ namespace DeviceDriver.AttributeComputation
 {
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    private static readonly ILog log;
 
     /// <summary>
     /// Refresh handler for the linearisation-table index attribute. The attribute caches the last
@@ -18,7 +17,7 @@ namespace DeviceDriver.AttributeComputation
     {
       // Only an online pass with refresh not forced offline compares against the device; in every
       // other case the method just clears the refresh flag below.
-      if (idx == eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != CProducerConsumer.eRefreshMode.OFFLINE)
+      if (idx == eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
       {
         // Current index as held by the device parameter layer; the cast assumes this parameter
         // always yields an unsigned 1-byte value.
@@ -54,7 +53,7 @@ namespace DeviceDriver.AttributeComputation
     {
       // Same gate as the index handler: comparison and invalidation happen only on an online pass
       // with refresh not in offline mode.
-      if (idx == eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != CProducerConsumer.eRefreshMode.OFFLINE)
+      if (idx == eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
       {
         // Current edit mode from the device parameter layer; the cast assumes a 1-byte enum value.
         CAttrValueEnum1 valITU = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM51_LINEARISATION_TABLE_EDIT, eOnOfflineIdx.ONLINE);

@@ -1,5 +1,4 @@
 using Types;
-using DeviceDriver.Attributeconstants;
 using DeviceDriver.Types;
 
 

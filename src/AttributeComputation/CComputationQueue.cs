@@ -1,10 +1,8 @@
 using System.Threading;
 using log4net;
-using DeviceDriver.HelperClasses;
 using DevDrvr = DeviceDriver;
 using DeviceDriver.Types;
 using Types;
-using CWBaseDefinitions.Interfaces;
 
 
 namespace DeviceDriver.AttributeComputation

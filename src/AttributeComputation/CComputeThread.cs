@@ -4,13 +4,10 @@ using System.Runtime.Remoting.Services;
 using System.Runtime.Remoting.Lifetime;
 using System.Threading;
 using log4net;
-using Config = System.Configuration.ConfigurationSettings;
-using DeviceDriver.HelperClasses;
 using DeviceDriver.DeviceInteraction;
 using DevDrvr = DeviceDriver;
 using DeviceDriver.Types;
 using Types;
-using CWBaseDefinitions.Interfaces;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -60,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			bool exceptionOccured_flag = false;
 			string exceptionMessage = string.Empty;
-			CStack stack = log4net.ThreadContext.Stacks["NDC"].Push(m_AttributeComputation.SDKModule.DTMInstanceID);
+			IDisposable stack = log4net.ThreadContext.Stacks["NDC"].Push(m_AttributeComputation.SDKModule.DTMInstanceID);
 
 			try
 			{
@@ -193,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
 			IDebuggerLayer DebuggerLayer)
 		{			
 			m_AttributeComputation = AttributeComputation;
-			m_AttributeComputationConsProd = AttributeComputation;
+			m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;
 			m_DebuggerLayer = DebuggerLayer;
 			m_ComputationQueue = CompQueue;
 			MaintainComputeThread = eMaintainThread.noMaintain;

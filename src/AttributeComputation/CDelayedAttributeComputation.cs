@@ -1,12 +1,10 @@
 using System.Collections;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.HelperClasses;
 using DeviceDriver.DeviceInteraction;
 
 using log4net;
 using Types;
-using CWBaseDefinitions.Interfaces;
 
 
 namespace DeviceDriver.AttributeComputation

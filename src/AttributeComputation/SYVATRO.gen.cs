@@ -1,23 +1,8 @@
 using Types;
-using Utilities.ObjectHandling;
-using Common;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ParameterBasis;
-using DeviceDriver.Communication.Directory;
-using Reflection.Dynamic;
-using Reflection.ClassDynamic.Methods;
-using Reflection.ClassDynamic.Methods.Action;
-using Reflection.ClassDynamic.Methods.Conversion;
-using Reflection.ClassDynamic.Methods.DDInterface;
-using Reflection.ClassDynamic.Methods.Old;
-using Reflection.ClassDynamic.Protocol;
-using Reflection.ClassDynamic.Tables;
-using Reflection.ClassDynamic.Tables.Method;
-using SDKWrapperLib;
 using DeviceDriverAccess;
-using DeviceDriver.FunctionBlock;
 
 namespace DeviceDriver.AttributeComputation
 {

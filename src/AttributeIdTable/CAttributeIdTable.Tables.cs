@@ -95,6 +95,20 @@ namespace DeviceDriver.AttributeIdTable
         };
 
         /// <summary>
+        /// (TLO id &lt;&lt; 8 | attribute kind) -> attribute
+        /// </summary>
+        private static readonly Dictionary<int, eAttributeIdx> TLOAttributes = new Dictionary<int, eAttributeIdx>
+        {
+        };
+
+        /// <summary>
+        /// method name (block.instance.METHOD.method) -> method definition attribute
+        /// </summary>
+        private static readonly Dictionary<string, eAttributeIdx> MethodDefinitions = new Dictionary<string, eAttributeIdx>
+        {
+        };
+
+        /// <summary>
         /// parameter name (block.instance.parameter) -> parameter
         /// </summary>
         private static readonly Dictionary<string, eParamIdx> ParameterNames = new Dictionary<string, eParamIdx>

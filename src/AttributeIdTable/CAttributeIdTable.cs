@@ -40,5 +40,38 @@ namespace DeviceDriver.AttributeIdTable
                 return eAttributeIdx.noAttribute;
             return CAttributeIdx.ParamIdx2ValueAttrIdx(param);
         }
+
+        /// <summary>
+        /// the attribute of the given kind (e.g. 8: unit relation) that belongs to a top level
+        /// object, noAttribute where it has none
+        /// </summary>
+        public static eAttributeIdx GetTLOAttributeId(Int16 tloId, int kind)
+        {
+            eAttributeIdx attr;
+            return TLOAttributes.TryGetValue(((int)tloId << 8) | kind, out attr) ? attr : eAttributeIdx.noAttribute;
+        }
+
+        /// <summary>
+        /// the method definition attribute of the method with the given name, noAttribute for an unknown name
+        /// </summary>
+        public static eAttributeIdx GetDDMethodDefinitionAttribute(string name)
+        {
+            eAttributeIdx attr;
+            return MethodDefinitions.TryGetValue(name, out attr) ? attr : eAttributeIdx.noAttribute;
+        }
+    }
+}
+
+namespace DeviceDriver.AttributeIdTable
+{
+    /// <summary>
+    /// kinds of the actions attributes of a block or domain (GetTLOAttributeId)
+    /// </summary>
+    public enum eMetaMethodKind
+    {
+        eMetaMethod_ENTER_SCOPE_CONSTRUCT_ONLINE = 16,
+        eMetaMethod_EXIT_SCOPE_CONSTRUCT_ONLINE,
+        eMetaMethod_ENTER_SCOPE2_CONSTRUCT_ONLINE,
+        eMetaMethod_EXIT_SCOPE2_CONSTRUCT_ONLINE,
     }
 }

@@ -55,6 +55,24 @@ namespace DeviceDriver.Types
             // length throws IndexOutOfRangeException.
             return myFlags[ItemNo]; 
         }
+
+        /// <summary>
+        /// sets the flags on the items FirstItemNo to LastItemNo
+        /// </summary>
+        public void SetItem_Flags(UInt16 FirstItemNo, UInt16 LastItemNo, tListItemFlags flags)
+        {
+            for (int i = FirstItemNo; i <= LastItemNo; i++)
+                myFlags[i] |= flags;
+        }
+
+        /// <summary>
+        /// clears the flags on all items
+        /// </summary>
+        public void ResetItem_Flags(tListItemFlags flags)
+        {
+            for (int i = 0; i < myFlags.Length; i++)
+                myFlags[i] &= ~flags;
+        }
         #endregion
 
         #region ToString implementation

@@ -1,0 +1,16 @@
+using DeviceDriver.Types;
+using Types;
+
+namespace DeviceDriver.AttributeComputation
+{
+    /// <summary>
+    /// what the device-description methods reach of the attribute computation directly
+    /// </summary>
+    public interface IAttributeComputationDirect_ForDDMethods
+    {
+        IAttributeValueBase AttributeGetValue(eAttributeIdx attr, eOnOfflineIdx OnOffl);
+        ISDKModule_ForDDMethods SDKModule { get; }
+        DeviceDriver.DeviceInteraction.IDeviceInteractionProdCons_ForDDMethods DeviceInteraction { get; }
+        IAttributeValueBase TriggerObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, out tAttributeFlags attrflags, out tParamFlags paramflags);
+    }
+}

@@ -1,0 +1,49 @@
+using log4net;
+
+namespace DeviceDriver
+{
+    /// <summary>
+    /// the driver's access to the services of the frame application
+    /// </summary>
+    public class CSDKModule : ISDKModule_ForDDMethods
+    {
+        private static readonly ILog log = LogManager.GetLogger(typeof(CSDKModule));
+
+        internal CSDKModule(string dtmInstanceID)
+        {
+            DTMInstanceID = dtmInstanceID;
+        }
+
+        /// <summary>
+        /// the frame's name of this driver instance
+        /// </summary>
+        public string DTMInstanceID { get; }
+
+        public void ErrorMessage(string message)
+        {
+            log.Error(message);
+        }
+
+        /// <summary>
+        /// asks the frame to take the driver online (true) or offline
+        /// </summary>
+        public void RequestOnlineState(bool online)
+        {
+        }
+    }
+
+    /// <summary>
+    /// the frame services that the device-description methods use
+    /// </summary>
+    public interface ISDKModule_ForDDMethods
+    {
+        void ErrorMessage(string message);
+    }
+
+    /// <summary>
+    /// a debugger attached to the attribute computation
+    /// </summary>
+    public interface IDebuggerLayer
+    {
+    }
+}
