@@ -1,3 +1,4 @@
+using DeviceDriverAccess;
 using log4net;
 
 namespace DeviceDriver
@@ -8,10 +9,12 @@ namespace DeviceDriver
     public class CSDKModule : ISDKModule_ForDDMethods
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(CSDKModule));
+        private readonly IFrameApplication m_Frame;
 
-        internal CSDKModule(string dtmInstanceID)
+        internal CSDKModule(string dtmInstanceID, IFrameApplication frame)
         {
             DTMInstanceID = dtmInstanceID;
+            m_Frame = frame;
         }
 
         /// <summary>
@@ -22,6 +25,7 @@ namespace DeviceDriver
         public void ErrorMessage(string message)
         {
             log.Error(message);
+            m_Frame.Message(message);
         }
 
         /// <summary>
@@ -29,6 +33,7 @@ namespace DeviceDriver
         /// </summary>
         public void RequestOnlineState(bool online)
         {
+            m_Frame.OnlineStateRequested(online);
         }
     }
 

@@ -99,6 +99,24 @@ namespace DeviceDriver.AttributeIdTable
         /// </summary>
         private static readonly Dictionary<int, eAttributeIdx> TLOAttributes = new Dictionary<int, eAttributeIdx>
         {
+            { 894 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated },
+            { 898 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated },
+            { 1001 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated },
+            { 1005 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated },
+            { 1108 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated },
+            { 1112 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated },
+            { 1215 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated },
+            { 1219 << 8 | 8, eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated },
+            { 1398 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM15_PRIMARY_VALUE_RANGE3_E_PRIMARY_VALUE_RANGE_UNITS_INDEX_enumerated },
+            { 1418 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM30_SECONDARY_VALUE_UNIT_enumerated },
+            { 1425 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN3_E_PRESSURE_1_UNIT_enumerated },
+            { 1429 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_E_SCALE_OUT_UNITS_INDEX_enumerated },
+            { 1441 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM47_AFTER_LINEARIZATION_UNIT_enumerated },
+            { 1516 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM90_HEIGHT_UNIT_EASY_enumerated },
+            { 1517 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM91_OUT_UNIT_EASY_enumerated },
+            { 1533 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM107_E_DELTA_P_INPUT_UNIT_enumerated },
+            { 1539 << 8 | 8, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM113_TEMPERATURE_UNIT_enumerated },
+            { 1627 << 8 | 8, eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM15_SIMULATION_UNIT_enumerated },
         };
 
         /// <summary>
@@ -113,6 +131,11 @@ namespace DeviceDriver.AttributeIdTable
         /// </summary>
         private static readonly Dictionary<string, eParamIdx> ParameterNames = new Dictionary<string, eParamIdx>
         {
+            { "__DDC_ADDONS.0.__DDC__DATASETSTATE", eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE },
+            { "__DDC_ADDONS.0.__DDC__DATASETMODIFIED", eParamIdx.idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED },
+            { "__DDC_ADDONS.0.__DDC__GETODRESULT", eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult },
+            { "__DDC_ADDONS.0.__DDC__DYNAMIC_REFRESHTIME", eParamIdx.idxParam___DDC_addons_0_LOCAL1___DDC__DYNAMIC_REFRESHTIME },
+            { "__DDC_ADDONS.0.__DDC__STATIC_REFRESHTIME", eParamIdx.idxParam___DDC_addons_0_LOCAL2___DDC__STATIC_REFRESHTIME },
         };
     }
 }

@@ -6,4 +6,20 @@ namespace DeviceDriverAccess
     public interface IDeviceDriver
     {
     }
+
+    /// <summary>
+    /// the services of the frame application that the driver uses
+    /// </summary>
+    public interface IFrameApplication
+    {
+        /// <summary>
+        /// shows a message to the user
+        /// </summary>
+        void Message(string text);
+
+        /// <summary>
+        /// the driver needs the device online (true) or no more
+        /// </summary>
+        void OnlineStateRequested(bool online);
+    }
 }

@@ -1,16 +1,27 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Text;
+using System.Threading;
+using DeviceDriver.SDKFFProtocolLib;
 using DeviceDriver.Types;
+using log4net;
+using SDKFFPROTOCOLLib;
 using Types;
+using CAttributeComputation = DeviceDriver.AttributeComputation.CAttributeComputation;
 
 namespace DeviceDriver.DeviceInteraction
 {
     /// <summary>
     /// the device interaction: the cache of the parameter values of both data sets and the
-    /// communication with the device for the online one
+    /// communication with the device for the online one. The values are changed in place only,
+    /// as the attribute computation holds the same objects as the parameters' value attributes.
     /// </summary>
     public class CProducerConsumer : CDeviceInteraction, IDeviceInteractionProdCons_ForDDMethods
     {
+        private static readonly ILog log = LogManager.GetLogger(typeof(CProducerConsumer));
+        private static readonly bool isDebugEnabled = log.IsDebugEnabled;
+
         /// <summary>
         /// how destroyed values are read again; 1 suppresses the refresh
         /// </summary>
@@ -26,59 +37,208 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         internal DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons;
 
+        private readonly CSDKFFFmsService m_Service;
+        private readonly uint m_VfdHandle;
+        private readonly IParamValue[][] m_Values = new IParamValue[(int)eOnOfflineIdx.numOfflineIdx][];
+        // the bytes the device holds as last read or written, null before the first transfer
+        private readonly byte[][] m_DeviceImage = new byte[CParameterTable.Parameters.Length][];
+        private readonly DateTime[] m_LastRead = new DateTime[CParameterTable.Parameters.Length];
+        private readonly int[] m_Required = new int[CParameterTable.Parameters.Length];
+
+        // the jobs of the communication thread in their order: a read (no data) or a write of the data
+        private readonly Queue<Tuple<eParamIdx, byte[], tSetValueCallBack>> m_Jobs = new Queue<Tuple<eParamIdx, byte[], tSetValueCallBack>>();
+        private readonly AutoResetEvent m_CommEvent = new AutoResetEvent(false);
+        private Thread m_CommThread;
+        private volatile bool m_Stop;
+        private volatile bool m_Busy;
+
+        internal CProducerConsumer(CSDKFFFmsService service, uint vfdHandle)
+        {
+            m_Service = service;
+            m_VfdHandle = vfdHandle;
+            for (int ds = 0; ds < m_Values.Length; ds++)
+            {
+                m_Values[ds] = new IParamValue[CParameterTable.Parameters.Length];
+                for (int p = 0; p < CParameterTable.Parameters.Length; p++)
+                    m_Values[ds][p] = (IParamValue)Activator.CreateInstance(CParameterTable.Parameters[p].ValueClass, true);
+            }
+            // no value is available until the data sets are started
+            for (int p = 0; p < CParameterTable.Parameters.Length; p++)
+                m_ParamFlags[p] = CParameterTable.Parameters[p].Flags | tParamFlags.parflg_DisableInOnline | tParamFlags.parflg_DisableInOffline;
+        }
+
+        private static bool IsLocal(eParamIdx idx)
+        {
+            return (CParameterTable.Parameters[(int)idx].Flags & CAttributeComputation.tParamFlags_noDeviceCommAllowed) != 0;
+        }
+
+        /// <summary>
+        /// starts the communication thread and makes the values available: all offline ones, and
+        /// online those that live in the driver alone; the others are read from the device when
+        /// they are required
+        /// </summary>
+        internal void Start()
+        {
+            m_CommThread = new Thread(CommThread) { Name = "DevDrvr.DeviceCommunication", IsBackground = true };
+            m_CommThread.Start();
+            for (int p = 0; p < CParameterTable.Parameters.Length; p++)
+            {
+                Enable((eParamIdx)p, eOnOfflineIdx.offline);
+                if (IsLocal((eParamIdx)p))
+                    Enable((eParamIdx)p, eOnOfflineIdx.online);
+            }
+        }
+
+        internal void Stop()
+        {
+            m_Stop = true;
+            m_CommEvent.Set();
+            m_CommThread.Join();
+        }
+
+        private static tParamFlags DisableFlag(eOnOfflineIdx dataset)
+        {
+            return dataset == eOnOfflineIdx.online ? tParamFlags.parflg_DisableInOnline : tParamFlags.parflg_DisableInOffline;
+        }
+
+        /// <summary>
+        /// sets or clears flags and tells the attribute computation what changed
+        /// </summary>
+        private void ChangeFlags(eParamIdx idx, eOnOfflineIdx dataset, tParamFlags flags, bool set)
+        {
+            tParamFlags old;
+            lock (m_ParamFlags)
+            {
+                old = m_ParamFlags[(int)idx];
+                if (set == ((old & flags) == flags)) return;
+                m_ParamFlags[(int)idx] = set ? old | flags : old & ~flags;
+            }
+            AttributeComputationProdCons.StatusFlagsUpdate(idx, dataset, old, flags, set);
+        }
+
+        private void Enable(eParamIdx idx, eOnOfflineIdx dataset)
+        {
+            ChangeFlags(idx, dataset, DisableFlag(dataset), false);
+        }
+
         internal IParamValue DevParameterGetValue(eParamIdx idx, eOnOfflineIdx dataset)
         {
-            throw new NotImplementedException();
+            return m_Values[(int)dataset][(int)idx];
         }
 
+        /// <summary>
+        /// discards the online value of a device parameter, so that it is read again when required;
+        /// offline values live in the driver and stay
+        /// </summary>
         internal void Destroy(eParamIdx idx, eOnOfflineIdx dataset)
         {
-            throw new NotImplementedException();
-        }
-
-        internal void SetValue(eParamIdx idx, eOnOfflineIdx dataset, object value, tSetValueCallBack callback = null)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void DevParameterSetFlags(eParamIdx idx, tParamFlags flags)
-        {
-            m_ParamFlags[(int)idx] |= flags;
-        }
-
-        internal void DevParameterDelFlags(eParamIdx idx, tParamFlags flags)
-        {
-            m_ParamFlags[(int)idx] &= ~flags;
-        }
-
-        internal void DevParameterUpdate(eParamIdx idx, eOnOfflineIdx dataset)
-        {
-            throw new NotImplementedException();
-        }
-
-        internal void DevParameterValueUpdate(eParamIdx idx, eOnOfflineIdx dataset)
-        {
-            throw new NotImplementedException();
+            if (isDebugEnabled) log.Debug("Destroy(" + idx + ", " + dataset + ")");
+            if (dataset != eOnOfflineIdx.online || IsLocal(idx)) return;
+            ChangeFlags(idx, dataset, tParamFlags.parflg_DisableInOnline, true);
+            if (m_Required[(int)idx] > 0) Enqueue(idx, null);
         }
 
         internal void AddRequired(eParamIdx idx, eOnOfflineIdx dataset)
         {
-            throw new NotImplementedException();
+            if (dataset != eOnOfflineIdx.online || IsLocal(idx)) return;
+            if (Interlocked.Increment(ref m_Required[(int)idx]) == 1 && (DevParameterGetFlags(idx) & tParamFlags.parflg_DisableInOnline) != 0)
+                Enqueue(idx, null);
         }
 
         internal void DelRequired(eParamIdx idx, eOnOfflineIdx dataset)
         {
-            throw new NotImplementedException();
+            if (dataset != eOnOfflineIdx.online || IsLocal(idx)) return;
+            Interlocked.Decrement(ref m_Required[(int)idx]);
+        }
+
+        /// <summary>
+        /// sets a parameter's value: offline in the cache, online on the device, whose answer
+        /// reaches the callback
+        /// </summary>
+        internal void SetValue(eParamIdx idx, eOnOfflineIdx dataset, object value, tSetValueCallBack callback = null)
+        {
+            if (isDebugEnabled) log.Debug("SetValue(" + idx + ", " + dataset + ", " + value + ")");
+            IParamValue current = m_Values[(int)dataset][(int)idx];
+            byte[] bytes;
+            try
+            {
+                object converted = Convert.ChangeType(value, current.GetValueAnyType().GetType());
+                bytes = ((IParamValue)Activator.CreateInstance(((object)current).GetType(), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { converted }, null)).GetValueBytes();
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            {
+                log.Error("SetValue(" + idx + "): " + e.Message);
+                callback?.Invoke(eMethodExecStatus.FAILED);
+                return;
+            }
+            if (dataset == eOnOfflineIdx.offline || IsLocal(idx))
+            {
+                int pos = 0;
+                current.SetValueBytes(bytes, ref pos);
+                DevParameterValueUpdate(idx, dataset);
+                callback?.Invoke(eMethodExecStatus.OK);
+            }
+            else
+                Enqueue(idx, bytes, callback);
+        }
+
+        private void Enqueue(eParamIdx idx, byte[] data, tSetValueCallBack callback = null)
+        {
+            lock (m_Jobs) m_Jobs.Enqueue(Tuple.Create(idx, data, callback));
+            m_CommEvent.Set();
+        }
+
+        internal void DevParameterSetFlags(eParamIdx idx, tParamFlags flags)
+        {
+            lock (m_ParamFlags) m_ParamFlags[(int)idx] |= flags;
+        }
+
+        internal void DevParameterDelFlags(eParamIdx idx, tParamFlags flags)
+        {
+            lock (m_ParamFlags) m_ParamFlags[(int)idx] &= ~flags;
+        }
+
+        /// <summary>
+        /// brings the device in line with the online cache: a value that differs from what the
+        /// device holds is written
+        /// </summary>
+        internal void DevParameterUpdate(eParamIdx idx, eOnOfflineIdx dataset)
+        {
+            if (dataset != eOnOfflineIdx.online || IsLocal(idx) || m_DeviceImage[(int)idx] == null) return;
+            byte[] bytes = m_Values[(int)dataset][(int)idx].GetValueBytes();
+            if (!Equal(bytes, m_DeviceImage[(int)idx]))
+                Enqueue(idx, bytes);
+        }
+
+        /// <summary>
+        /// the value in the data set has changed: its dependants are computed again
+        /// </summary>
+        internal void DevParameterValueUpdate(eParamIdx idx, eOnOfflineIdx dataset)
+        {
+            AttributeComputationProdCons.ValueUpdate(idx, dataset);
         }
 
         internal bool IsThreadEmpty
         {
-            get { throw new NotImplementedException(); }
+            get
+            {
+                lock (m_Jobs) return m_Jobs.Count == 0 && !m_Busy;
+            }
+        }
+
+        /// <summary>
+        /// the refresh time in ms (__DDC__DYNAMIC_REFRESHTIME, offline data set): a required online
+        /// value older than this is read again; 0 reads it once
+        /// </summary>
+        private uint RefreshTime
+        {
+            get { return (uint)Convert.ToUInt32(m_Values[(int)eOnOfflineIdx.offline][(int)eParamIdxConvinient.__DDC__DYNAMIC_REFRESHTIME].GetValueAnyType()); }
         }
 
         internal bool IsOverRefreshTimeAnyThread(eParamIdx idx)
         {
-            throw new NotImplementedException();
+            uint refresh = RefreshTime;
+            return refresh != 0 && (DateTime.Now - m_LastRead[(int)idx]).TotalMilliseconds > refresh;
         }
 
         internal eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx idx)
@@ -95,6 +255,112 @@ namespace DeviceDriver.DeviceInteraction
         {
             line.Append(flags);
         }
+
+        private static bool Equal(byte[] a, byte[] b)
+        {
+            if (a.Length != b.Length) return false;
+            for (int i = 0; i < a.Length; i++)
+                if (a[i] != b[i]) return false;
+            return true;
+        }
+
+        #region communication thread
+        private void CommThread()
+        {
+            while (!m_Stop)
+            {
+                uint refresh = RefreshTime;
+                // woken by a job, else every 100 ms at most, to see a new refresh time too
+                m_CommEvent.WaitOne(refresh == 0 || refresh > 100 ? 100 : (int)refresh);
+                if (refresh != 0)
+                    for (int p = 0; p < m_Required.Length; p++)
+                        if (m_Required[p] > 0 && IsOverRefreshTimeAnyThread((eParamIdx)p) && !IsQueued((eParamIdx)p))
+                            Enqueue((eParamIdx)p, null);
+                while (!m_Stop)
+                {
+                    Tuple<eParamIdx, byte[], tSetValueCallBack> job;
+                    lock (m_Jobs)
+                    {
+                        if (m_Jobs.Count == 0) break;
+                        job = m_Jobs.Dequeue();
+                        m_Busy = true;
+                    }
+                    try
+                    {
+                        if (job.Item2 != null) Write(job.Item1, job.Item2, job.Item3);
+                        else Read(job.Item1);
+                    }
+                    catch (Exception e)
+                    {
+                        log.Error("communication with the device failed: " + job.Item1, e);
+                    }
+                    finally
+                    {
+                        m_Busy = false;
+                    }
+                }
+            }
+        }
+
+        private bool IsQueued(eParamIdx idx)
+        {
+            lock (m_Jobs)
+                foreach (var job in m_Jobs)
+                    if (job.Item1 == idx && job.Item2 == null) return true;
+            return false;
+        }
+
+        private void Read(eParamIdx idx)
+        {
+            tParameter_const p = CParameterTable.Parameters[(int)idx];
+            var error = new CSDKFFFmsServiceError();
+            DevParameterSetFlags(idx, tParamFlags.commOnFetching);
+            byte[] data = m_Service.ReadSubIndex(m_VfdHandle, CParameterTable.ODIndex(idx), p.SubIndex, error);
+            DevParameterDelFlags(idx, tParamFlags.commOnFetching);
+            if (error.ErrorClass != 0)
+            {
+                log.Error("reading " + idx + " failed: " + error.ErrorClass + "/" + error.ErrorCode);
+                return;
+            }
+            Received(idx, data);
+        }
+
+        /// <summary>
+        /// the device holds data for the parameter: it becomes the online value
+        /// </summary>
+        private void Received(eParamIdx idx, byte[] data)
+        {
+            int pos = 0;
+            m_Values[(int)eOnOfflineIdx.online][(int)idx].SetValueBytes(data, ref pos);
+            m_DeviceImage[(int)idx] = data;
+            m_LastRead[(int)idx] = DateTime.Now;
+            Enable(idx, eOnOfflineIdx.online);
+            DevParameterValueUpdate(idx, eOnOfflineIdx.online);
+        }
+
+        private void Write(eParamIdx idx, byte[] data, tSetValueCallBack callback)
+        {
+            tParameter_const p = CParameterTable.Parameters[(int)idx];
+            CSDKFFFmsWriteIndexRequest request = p.SubIndex == 0 ? new CSDKFFFmsWriteIndexRequest() : new CSDKFFFmsWriteSubIndexRequest { SubIndex = p.SubIndex };
+            request.VfdHandle = m_VfdHandle;
+            request.Index = CParameterTable.ODIndex(idx);
+            request.RequestDataByteArray = data;
+            DevParameterSetFlags(idx, tParamFlags.commOnWriting);
+            if (request is CSDKFFFmsWriteSubIndexRequest)
+                m_Service.WriteSubIndex((CSDKFFFmsWriteSubIndexRequest)request);
+            else
+                m_Service.WriteIndex(request);
+            DevParameterDelFlags(idx, tParamFlags.commOnWriting);
+            if (request.ErrorClass != 0)
+            {
+                log.Error("writing " + idx + " failed: " + request.ErrorClass + "/" + request.ErrorCode);
+                callback?.Invoke(eMethodExecStatus.FAILED);
+                return;
+            }
+            Received(idx, data);
+            callback?.Invoke(eMethodExecStatus.OK);
+        }
+        #endregion
     }
 
     /// <summary>

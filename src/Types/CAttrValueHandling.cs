@@ -43,7 +43,7 @@ namespace DeviceDriver.Types
         /// <summary>
         /// returns the value as string
         /// </summary>
-        public override string GetValueString() { return value.ToString(); }
+        public override string GetValueString() { return value == eHandling.readOnly ? "readOnly" : value == eHandling.readWrite ? "readWrite" : ((int)value).ToString(); }
         #endregion
     } //end of class CAttrValueHandling
 } //end of namespace

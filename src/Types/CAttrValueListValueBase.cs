@@ -18,6 +18,20 @@ namespace DeviceDriver.Types
         internal tListItemFlags[] myFlags;
         #endregion
 
+        #region Constructor/Destructor
+        internal CAttrValueListValueBase()
+        {
+        }
+
+        /// <summary>
+        /// a list of Size items without flags
+        /// </summary>
+        internal CAttrValueListValueBase(UInt16 Size)
+        {
+            this.myFlags = new tListItemFlags[Size];
+        }
+        #endregion
+
         #region eigener Clone operator
 
         /// <summary>

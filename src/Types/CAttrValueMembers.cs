@@ -2,6 +2,19 @@ namespace DeviceDriver.Types
 {
     public partial class CAttrValueMembers : CAttrValueListValueBase
     {
+        internal readonly CTransactionInfo TransactionInfo = new CTransactionInfo();
+
+        /// <summary>
+        /// start of this record's members in the members table
+        /// </summary>
+        internal readonly eMembersFirstIdx FirstItem;
+
+        internal CAttrValueMembers(eMembersFirstIdx FirstItem, System.UInt16 Size)
+            : base(Size)
+        {
+            this.FirstItem = FirstItem;
+        }
+
         /// <summary>
         /// Each value is the index of the first entry of one member list in a single shared
         /// attribute table, and entries are stored contiguously in enum order. A list's length is

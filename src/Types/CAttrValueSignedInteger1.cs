@@ -8,7 +8,7 @@ namespace DeviceDriver.Types
     /// container class with a signed integer with 1 byte
     /// </summary>
     [Serializable()] 
-    public class CAttrValueSignedInteger1 : CAttrValueSingleValueBase
+    public class CAttrValueSignedInteger1 : CAttrValueSingleValueBase, IParamValue
     {
         #region Members
         /// <summary>
@@ -44,6 +44,28 @@ namespace DeviceDriver.Types
         /// returns the value as string
         /// </summary>
         public override string GetValueString() { return value.ToString(); }
+        #endregion
+
+        internal CAttrValueSignedInteger1()
+        {
+        }
+
+        #region IParamValue
+        /// <summary>
+        /// the value as the device transfers it (big endian)
+        /// </summary>
+        public byte[] GetValueBytes()
+        {
+            return new byte[] { (byte)value };
+        }
+
+        /// <summary>
+        /// takes the value from bytes at pos and moves pos past them
+        /// </summary>
+        public void SetValueBytes(byte[] bytes, ref int pos)
+        {
+            value = (sbyte)bytes[pos++];
+        }
         #endregion
     } //end of class CAttrValueSignedInteger1
 } //end of namespace

@@ -9,7 +9,7 @@ namespace DeviceDriver.Types
     /// container class with an unsigned integer with 1 byte
     /// </summary>
     [Serializable()] 
-    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger1
+    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger1, IParamValue
     {
         #region Members
 
@@ -103,6 +103,24 @@ namespace DeviceDriver.Types
         {
             // Returns the interface type so type checks follow the interface's value ranges.
             return typeof(IAttrValueUnsignedInteger1);    //die Wertebereiche entsprechen denen der Schnittstellen!
+        }
+        #endregion
+
+        #region IParamValue
+        /// <summary>
+        /// the value as the device transfers it (big endian)
+        /// </summary>
+        public byte[] GetValueBytes()
+        {
+            return new byte[] { value };
+        }
+
+        /// <summary>
+        /// takes the value from bytes at pos and moves pos past them
+        /// </summary>
+        public void SetValueBytes(byte[] bytes, ref int pos)
+        {
+            value = bytes[pos++];
         }
         #endregion
     } //end of class CAttrValueUnsignedInteger1

@@ -9,7 +9,7 @@ namespace DeviceDriver.Types
     /// container class with a value from the type 16-bit-unsigned integer
     /// </summary>
     [Serializable()] 
-    public class CAttrValueUnsignedInteger2 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger2
+    public class CAttrValueUnsignedInteger2 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger2, IParamValue
     {
         #region Members
 
@@ -101,6 +101,25 @@ namespace DeviceDriver.Types
         {
             // Returns the interface type so type checks follow the interface's value ranges.
             return typeof(IAttrValueUnsignedInteger2);    //die Wertebereiche entsprechen denen der Schnittstellen!
+        }
+        #endregion
+
+        #region IParamValue
+        /// <summary>
+        /// the value as the device transfers it (big endian)
+        /// </summary>
+        public byte[] GetValueBytes()
+        {
+            return new byte[] { (byte)(value >> 8), (byte)value };
+        }
+
+        /// <summary>
+        /// takes the value from bytes at pos and moves pos past them
+        /// </summary>
+        public void SetValueBytes(byte[] bytes, ref int pos)
+        {
+            value = (UInt16)(bytes[pos] << 8 | bytes[pos + 1]);
+            pos += 2;
         }
         #endregion
     } //end of class CAttrValueUnsignedInteger2

@@ -9,7 +9,7 @@ namespace DeviceDriver.Types
     /// container class with a value from the type 32-bit-unsigned integer
     /// </summary>
     [Serializable()] 
-    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger4
+    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase, IAttrValueUnsignedInteger4, IParamValue
     {
         #region Members
 
@@ -100,6 +100,25 @@ namespace DeviceDriver.Types
         {
             // Returns the interface type so type checks follow the interface's value ranges.
             return typeof(IAttrValueUnsignedInteger4);    //die Wertebereiche entsprechen denen der Schnittstellen!
+        }
+        #endregion
+
+        #region IParamValue
+        /// <summary>
+        /// the value as the device transfers it (big endian)
+        /// </summary>
+        public byte[] GetValueBytes()
+        {
+            return new byte[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
+        }
+
+        /// <summary>
+        /// takes the value from bytes at pos and moves pos past them
+        /// </summary>
+        public void SetValueBytes(byte[] bytes, ref int pos)
+        {
+            value = (uint)(bytes[pos] << 24 | bytes[pos + 1] << 16 | bytes[pos + 2] << 8 | bytes[pos + 3]);
+            pos += 4;
         }
         #endregion
     } //end of class CAttrValueUnsignedInteger4

@@ -14,9 +14,4 @@ namespace DeviceDriver.Types
             DeviceInteraction = deviceInteraction;
         }
     }
-
-    public partial class CAttrValueMembers
-    {
-        internal readonly CTransactionInfo TransactionInfo = new CTransactionInfo();
-    }
 }

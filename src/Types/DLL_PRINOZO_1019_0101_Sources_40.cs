@@ -1132,6 +1132,13 @@ namespace DeviceDriver.Types
         internal readonly CAttributeValueBase initvalue;
         internal readonly tRequiredForComputeSet RequiredForCompute;
         internal readonly tStartCompute StartCompute;
+
+        internal tAttribute_const(CAttributeValueBase initvalue, tRequiredForComputeSet RequiredForCompute, tStartCompute StartCompute)
+        {
+            this.initvalue = initvalue;
+            this.RequiredForCompute = RequiredForCompute;
+            this.StartCompute = StartCompute;
+        }
         /// <summary>
         /// This is a rough byte estimate: 4 bytes for each reference plus the size of the range
         /// struct.

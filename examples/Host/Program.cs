@@ -1,0 +1,102 @@
+// The start: a console program that does the frame application's part. It creates the simulated
+// transmitter, creates and starts the driver, and takes typed commands, naming attributes by
+// their eAttributeIdx names, printing what the driver reports.
+using System;
+using System.IO;
+using DeviceDriver;
+using DeviceDriver.Types;
+using DeviceDriverAccess;
+using SDKFFPROTOCOLLib;
+using Types;
+
+namespace Host
+{
+    internal class Program : IFrameApplication
+    {
+        private static readonly object Out = new object();
+
+        private static void Print(string text)
+        {
+            lock (Out) Console.WriteLine(text);
+        }
+
+        public void Message(string text)
+        {
+            Print("message: " + text);
+        }
+
+        public void OnlineStateRequested(bool online)
+        {
+        }
+
+        private static void Observer(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx status)
+        {
+            Print((eAttributeIdx)attr + " (" + status + "): " + Show(value) + "  flags 0x" + ((uint)attrflags).ToString("X"));
+        }
+
+        private static string Show(IAttributeValueBase value)
+        {
+            if (value is IAttrValueSingleValueBase)
+                return ((IAttrValueSingleValueBase)value).GetValueString();
+            if (value is CAttrValueListValueBase)
+            {
+                var list = (CAttrValueListValueBase)value;
+                string s = "";
+                for (ushort i = 0; i < list.GetItemCount(); i++)
+                    s += (s.Length > 0 ? " " : "") + i + ":" + ((list.GetItem_Flags(i, null, eOnOfflineIdx.offline) & tListItemFlags.valid) != 0 ? "valid" : "invalid");
+                return s;
+            }
+            return value == null ? "(none)" : value.ToString();
+        }
+
+        private static int Main(string[] args)
+        {
+            string dataFile = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "transmitter.dat");
+            var device = new CSimulatedTransmitter(dataFile);
+            var driver = new CDeviceDriver("Host", new Program(), new CSDKFFFmsService(device));
+            driver.Start();
+            Print("driver started; commands: observe|stop <attribute> offline|online, quit");
+            tObserverCallBack observer = Observer;
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                string[] w = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (w.Length == 0) continue;
+                try
+                {
+                    switch (w[0])
+                    {
+                        case "observe":
+                            driver.AttributeComputation.StartObserve(Attribute(w[1]), Dataset(w[2]), observer);
+                            break;
+                        case "stop":
+                            driver.AttributeComputation.StopObserve(Attribute(w[1]), Dataset(w[2]), observer);
+                            break;
+                        case "quit":
+                            driver.Stop();
+                            return 0;
+                        default:
+                            Print("unknown command " + w[0]);
+                            break;
+                    }
+                }
+                catch (Exception e) when (e is ArgumentException || e is IndexOutOfRangeException)
+                {
+                    Print("error: " + e.Message);
+                }
+            }
+            driver.Stop();
+            return 0;
+        }
+
+        private static eAttributeIdx Attribute(string name)
+        {
+            return (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), name);
+        }
+
+        private static eOnOfflineIdx Dataset(string name)
+        {
+            return (eOnOfflineIdx)Enum.Parse(typeof(eOnOfflineIdx), name);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+// Stand-in for the pressure transmitter on the fieldbus: it holds the device's parameters at
+// object-dictionary index and subindex and answers reads and writes from what it holds. Its
+// initial values come from a plain data file, a line per element:
+//   index subindex type value [ro]   # comment
+// type is u8, u16, u32, i8 or f32; ro marks an element that refuses writes.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+
+namespace SDKFFPROTOCOLLib
+{
+    public class CSimulatedTransmitter
+    {
+        private readonly Dictionary<Tuple<uint, uint>, byte[]> m_Elements = new Dictionary<Tuple<uint, uint>, byte[]>();
+        private readonly HashSet<Tuple<uint, uint>> m_ReadOnly = new HashSet<Tuple<uint, uint>>();
+        private readonly Dictionary<Tuple<uint, uint>, string> m_Types = new Dictionary<Tuple<uint, uint>, string>();
+
+        public CSimulatedTransmitter(string dataFile)
+        {
+            foreach (string raw in File.ReadAllLines(dataFile))
+            {
+                string line = raw.Split('#')[0].Trim();
+                if (line.Length == 0) continue;
+                string[] f = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                var key = Key(uint.Parse(f[0]), uint.Parse(f[1]));
+                m_Types[key] = f[2];
+                m_Elements[key] = Encode(f[2], f[3]);
+                if (f.Length > 4 && f[4] == "ro") m_ReadOnly.Add(key);
+            }
+        }
+
+        private static Tuple<uint, uint> Key(uint index, uint subIndex)
+        {
+            return Tuple.Create(index, subIndex);
+        }
+
+        private static byte[] Encode(string type, string value)
+        {
+            byte[] b;
+            switch (type)
+            {
+                case "u8": return new[] { byte.Parse(value, CultureInfo.InvariantCulture) };
+                case "i8": return new[] { (byte)sbyte.Parse(value, CultureInfo.InvariantCulture) };
+                case "u16": b = BitConverter.GetBytes(ushort.Parse(value, CultureInfo.InvariantCulture)); break;
+                case "u32": b = BitConverter.GetBytes(uint.Parse(value, CultureInfo.InvariantCulture)); break;
+                case "f32": b = BitConverter.GetBytes(float.Parse(value, CultureInfo.InvariantCulture)); break;
+                default: throw new FormatException("unknown type " + type);
+            }
+            if (BitConverter.IsLittleEndian) Array.Reverse(b);
+            return b;
+        }
+
+        public bool Exists(uint index, uint subIndex)
+        {
+            lock (m_Elements) return m_Elements.ContainsKey(Key(index, subIndex));
+        }
+
+        /// <summary>
+        /// the element's bytes, null for an element the device does not have
+        /// </summary>
+        public byte[] Read(uint index, uint subIndex)
+        {
+            byte[] data;
+            lock (m_Elements)
+                return m_Elements.TryGetValue(Key(index, subIndex), out data) ? (byte[])data.Clone() : null;
+        }
+
+        /// <summary>
+        /// false when the element is read-only or the data does not fit it
+        /// </summary>
+        public bool Write(uint index, uint subIndex, byte[] data)
+        {
+            var key = Key(index, subIndex);
+            lock (m_Elements)
+            {
+                if (m_ReadOnly.Contains(key) || data == null || data.Length != m_Elements[key].Length) return false;
+                m_Elements[key] = (byte[])data.Clone();
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// changes an element as the device itself would (a process value, a local operation)
+        /// </summary>
+        public void Change(uint index, uint subIndex, string value)
+        {
+            var key = Key(index, subIndex);
+            lock (m_Elements) m_Elements[key] = Encode(m_Types[key], value);
+        }
+    }
+}

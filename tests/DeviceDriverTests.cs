@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Concurrent;
+using DeviceDriver.Types;
+using DeviceDriverAccess;
+using SDKFFPROTOCOLLib;
+using Types;
+using Xunit;
+
+namespace DeviceDriver.Tests
+{
+    /// <summary>
+    /// the driver as a frame starts and uses it, on the simulated transmitter
+    /// </summary>
+    public class DeviceDriverTests : IFrameApplication, IDisposable
+    {
+        private readonly CSimulatedTransmitter m_Device = new CSimulatedTransmitter("transmitter.dat");
+        private readonly CDeviceDriver m_Driver;
+        // each value an observer is told, as text: a single value, or the valid items of a list
+        private readonly BlockingCollection<Tuple<eAttributeIdx, string>> m_Reports = new BlockingCollection<Tuple<eAttributeIdx, string>>();
+        internal readonly BlockingCollection<string> Messages = new BlockingCollection<string>();
+
+        public DeviceDriverTests()
+        {
+            m_Driver = new CDeviceDriver("Test", this, new CSDKFFFmsService(m_Device));
+            m_Driver.Start();
+            // values that the device changes are read again after 50 ms
+            m_Driver.AttributeComputation.SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL1___DDC__DYNAMIC_REFRESHTIME__ParamValueAttr, eOnOfflineIdx.offline, 50, null);
+        }
+
+        public void Dispose()
+        {
+            m_Driver.Stop();
+        }
+
+        public void Message(string text)
+        {
+            Messages.Add(text);
+        }
+
+        public void OnlineStateRequested(bool online)
+        {
+        }
+
+        private void Observe(eAttributeIdx attr, eOnOfflineIdx dataset)
+        {
+            m_Driver.AttributeComputation.StartObserve(attr, dataset, (value, attrflags, paramflags, a, status) => m_Reports.Add(Tuple.Create((eAttributeIdx)a, Show(value))));
+        }
+
+        private static string Show(IAttributeValueBase value)
+        {
+            var list = value as CAttrValueListValueBase;
+            if (list == null)
+                return ((IAttrValueSingleValueBase)value).GetValueString();
+            string valid = "";
+            for (ushort i = 0; i < list.GetItemCount(); i++)
+                if ((list.GetItem_Flags(i, null, eOnOfflineIdx.online) & tListItemFlags.valid) != 0) valid += i;
+            return valid;
+        }
+
+        /// <summary>
+        /// waits until the observer of attr is told the value
+        /// </summary>
+        private void Await(eAttributeIdx attr, string value)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            Tuple<eAttributeIdx, string> report;
+            while (m_Reports.TryTake(out report, end - DateTime.Now > TimeSpan.Zero ? end - DateTime.Now : TimeSpan.Zero))
+                if (report.Item1 == attr && report.Item2 == value)
+                    return;
+            throw new TimeoutException(attr + " never became " + value);
+        }
+
+        [Fact]
+        public void HandlingFollowsTheDevice()
+        {
+            var attr = eAttributeIdx.attrIdx___discrete_input_block_1_PARAM3_STRATEGY_cil_handling_attr;
+            Observe(attr, eOnOfflineIdx.online);
+            Await(attr, "readWrite");
+            // STATUS_LOCKING 3 locks the parameter
+            m_Device.Change(1044, 0, "3");
+            Await(attr, "readOnly");
+        }
+
+        [Fact]
+        public void UnitTextAndEnumerationValidityAreComputed()
+        {
+            var unit = eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE_cil_constant_unit_attr;
+            Observe(unit, eOnOfflineIdx.online);
+            Await(unit, "Pa");
+
+            // items 0 and 1 are valid only for the generic device type 3
+            var list = eAttributeIdx.attrIdx_DTMObjects_0_LOCAL12_BLOCK_DOWNLOAD_OVERWRITE_SELECTION_enumerated;
+            Observe(list, eOnOfflineIdx.online);
+            Await(list, "2");
+            m_Device.Change(3314, 0, "3");
+            Await(list, "012");
+        }
+    }
+}
