@@ -2,7 +2,10 @@
 // object-dictionary index and subindex and answers reads and writes from what it holds. Its
 // initial values come from a plain data file, a line per element:
 //   index subindex type value [ro]   # comment
-// type is u8, u16, u32, i8 or f32; ro marks an element that refuses writes.
+// type is u8, u16, u32, i8 or f32; ro marks an element that refuses writes. A line
+//   relation index subindex index.subindex...
+// names a pressure unit element and the f32 values in that unit, which the transmitter converts
+// when the unit is written.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +18,15 @@ namespace SDKFFPROTOCOLLib
         private readonly Dictionary<Tuple<uint, uint>, byte[]> m_Elements = new Dictionary<Tuple<uint, uint>, byte[]>();
         private readonly HashSet<Tuple<uint, uint>> m_ReadOnly = new HashSet<Tuple<uint, uint>>();
         private readonly Dictionary<Tuple<uint, uint>, string> m_Types = new Dictionary<Tuple<uint, uint>, string>();
+        private readonly Dictionary<Tuple<uint, uint>, List<Tuple<uint, uint>>> m_Relations = new Dictionary<Tuple<uint, uint>, List<Tuple<uint, uint>>>();
+
+        // pressure unit code -> the unit's value of 1 Pa
+        private static readonly Dictionary<ushort, double> PressureUnits = new Dictionary<ushort, double>
+        {
+            { 1130, 1.0 }, { 1132, 1e-6 }, { 1133, 1e-3 }, { 1137, 1e-5 }, { 1138, 1e-2 }, { 1141, 1.450377e-4 },
+            { 1145, 1.019716e-5 }, { 1146, 4.014631e-3 }, { 1149, 0.1019716 }, { 1152, 3.345526e-4 },
+            { 1155, 2.952998e-4 }, { 1157, 7.500617e-3 },
+        };
 
         public CSimulatedTransmitter(string dataFile)
         {
@@ -23,6 +35,17 @@ namespace SDKFFPROTOCOLLib
                 string line = raw.Split('#')[0].Trim();
                 if (line.Length == 0) continue;
                 string[] f = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (f[0] == "relation")
+                {
+                    var values = new List<Tuple<uint, uint>>();
+                    for (int i = 3; i < f.Length; i++)
+                    {
+                        string[] e = f[i].Split('.');
+                        values.Add(Key(uint.Parse(e[0]), uint.Parse(e[1])));
+                    }
+                    m_Relations[Key(uint.Parse(f[1]), uint.Parse(f[2]))] = values;
+                    continue;
+                }
                 var key = Key(uint.Parse(f[0]), uint.Parse(f[1]));
                 m_Types[key] = f[2];
                 m_Elements[key] = Encode(f[2], f[3]);
@@ -75,8 +98,30 @@ namespace SDKFFPROTOCOLLib
             lock (m_Elements)
             {
                 if (m_ReadOnly.Contains(key) || data == null || data.Length != m_Elements[key].Length) return false;
+                List<Tuple<uint, uint>> values;
+                if (m_Relations.TryGetValue(key, out values))
+                    ConvertPressures(values, Unit(m_Elements[key]), Unit(data));
                 m_Elements[key] = (byte[])data.Clone();
                 return true;
+            }
+        }
+
+        private static ushort Unit(byte[] data)
+        {
+            return (ushort)(data[0] << 8 | data[1]);
+        }
+
+        private void ConvertPressures(List<Tuple<uint, uint>> values, ushort from, ushort to)
+        {
+            double fromFactor, toFactor;
+            if (!PressureUnits.TryGetValue(from, out fromFactor) || !PressureUnits.TryGetValue(to, out toFactor)) return;
+            foreach (var key in values)
+            {
+                byte[] b = (byte[])m_Elements[key].Clone();
+                if (BitConverter.IsLittleEndian) Array.Reverse(b);
+                b = BitConverter.GetBytes((float)(BitConverter.ToSingle(b, 0) * toFactor / fromFactor));
+                if (BitConverter.IsLittleEndian) Array.Reverse(b);
+                m_Elements[key] = b;
             }
         }
 

@@ -70,6 +70,54 @@ namespace DeviceDriver.Tests
             throw new TimeoutException(attr + " never became " + value);
         }
 
+        private eMethodExecStatus SetValue(eAttributeIdx attr, eOnOfflineIdx dataset, object value)
+        {
+            var done = new BlockingCollection<eMethodExecStatus>();
+            m_Driver.AttributeComputation.SetValue(attr, dataset, value, status => done.Add(status));
+            eMethodExecStatus result;
+            if (!done.TryTake(out result, TimeSpan.FromSeconds(10))) throw new TimeoutException("no answer to SetValue " + attr);
+            return result;
+        }
+
+        private const eAttributeIdx PressureUnit = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN3_E_PRESSURE_1_UNIT__ParamValueAttr;
+        private const eAttributeIdx PressureUnitText = eAttributeIdx.attrIdx_DTMObjects_0_UNIT5_Pressure1Unit_relation_cil_unit_relation_attr;
+        private const eAttributeIdx FinalPressure = eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM45_PRESSURE_1_FINAL_VALUE__ParamValueAttr;
+
+        [Fact]
+        public void PressureUnitSetOnlineConvertsTheValueOnTheDevice()
+        {
+            m_Device.Change(3245, 0, "100000");
+            Observe(PressureUnitText, eOnOfflineIdx.online);
+            Observe(FinalPressure, eOnOfflineIdx.online);
+            Await(PressureUnitText, "Pa");
+            Await(FinalPressure, "100000");
+            Assert.Equal(eMethodExecStatus.OK, SetValue(PressureUnit, eOnOfflineIdx.online, 1137));
+            Await(PressureUnitText, "bar");
+            Await(FinalPressure, "1");
+        }
+
+        [Fact]
+        public void PressureUnitSetOfflineConvertsTheValueInTheDriverAlone()
+        {
+            byte[] onDevice = m_Device.Read(3245, 0);
+            Observe(PressureUnitText, eOnOfflineIdx.offline);
+            Observe(FinalPressure, eOnOfflineIdx.offline);
+            Assert.Equal(eMethodExecStatus.OK, SetValue(PressureUnit, eOnOfflineIdx.offline, 1130));
+            Await(PressureUnitText, "Pa");
+            Assert.Equal(eMethodExecStatus.OK, SetValue(FinalPressure, eOnOfflineIdx.offline, 250000));
+            Await(FinalPressure, "250000");
+            Assert.Equal(eMethodExecStatus.OK, SetValue(PressureUnit, eOnOfflineIdx.offline, 1137));
+            Await(FinalPressure, "2.5");
+            Assert.Equal(onDevice, m_Device.Read(3245, 0));
+        }
+
+        [Fact]
+        public void WriteTheDeviceRefusesFails()
+        {
+            // MODE_BLK.ACTUAL of the resource block is read-only
+            Assert.Equal(eMethodExecStatus.FAILED, SetValue(eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr, eOnOfflineIdx.online, 16));
+        }
+
         [Fact]
         public void HandlingFollowsTheDevice()
         {

@@ -2,6 +2,7 @@
 // transmitter, creates and starts the driver, and takes typed commands, naming attributes by
 // their eAttributeIdx names, printing what the driver reports.
 using System;
+using System.Globalization;
 using System.IO;
 using DeviceDriver;
 using DeviceDriver.Types;
@@ -55,7 +56,7 @@ namespace Host
             var device = new CSimulatedTransmitter(dataFile);
             var driver = new CDeviceDriver("Host", new Program(), new CSDKFFFmsService(device));
             driver.Start();
-            Print("driver started; commands: observe|stop <attribute> offline|online, quit");
+            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, quit");
             tObserverCallBack observer = Observer;
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -72,6 +73,11 @@ namespace Host
                         case "stop":
                             driver.AttributeComputation.StopObserve(Attribute(w[1]), Dataset(w[2]), observer);
                             break;
+                        case "set":
+                            string attr = w[1];
+                            driver.AttributeComputation.SetValue(Attribute(attr), Dataset(w[2]), double.Parse(w[3], CultureInfo.InvariantCulture),
+                                status => Print("set " + attr + ": " + status));
+                            break;
                         case "quit":
                             driver.Stop();
                             return 0;
@@ -80,7 +86,7 @@ namespace Host
                             break;
                     }
                 }
-                catch (Exception e) when (e is ArgumentException || e is IndexOutOfRangeException)
+                catch (Exception e) when (e is ArgumentException || e is IndexOutOfRangeException || e is FormatException)
                 {
                     Print("error: " + e.Message);
                 }

@@ -287,6 +287,16 @@ namespace DeviceDriver.AttributeComputation
 			return result;
         }
 
+        /// <summary>
+        /// computes a unit relation attribute that has no rule of its own through its condition
+        /// </summary>
+        private static void StartComputeUnitRelationCond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        {
+            UInt16 newUnit = 0;
+            UInt16 oldUnit = 0;
+            me.AttributeUnitRelCondFct(attr)(me, attr, idx, true, ref newUnit, ref oldUnit);
+        }
+
 		internal static readonly tAttribute_const[] Attribute_const;
 	}
 }
