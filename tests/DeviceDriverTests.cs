@@ -23,8 +23,14 @@ namespace DeviceDriver.Tests
         {
             m_Driver = new CDeviceDriver("Test", this, new CSDKFFFmsService(m_Device));
             m_Driver.Start();
-            // values that the device changes are read again after 50 ms
-            m_Driver.AttributeComputation.SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL1___DDC__DYNAMIC_REFRESHTIME__ParamValueAttr, eOnOfflineIdx.offline, 50, null);
+        }
+
+        /// <summary>
+        /// required values are read again when they are older than ms
+        /// </summary>
+        private void RefreshAfter(int ms)
+        {
+            Assert.Equal(eMethodExecStatus.OK, SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL1___DDC__DYNAMIC_REFRESHTIME__ParamValueAttr, eOnOfflineIdx.offline, ms));
         }
 
         public void Dispose()
@@ -86,6 +92,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void PressureUnitSetOnlineConvertsTheValueOnTheDevice()
         {
+            RefreshAfter(50);
             m_Device.Change(3245, 0, "100000");
             Observe(PressureUnitText, eOnOfflineIdx.online);
             Observe(FinalPressure, eOnOfflineIdx.online);
@@ -118,20 +125,56 @@ namespace DeviceDriver.Tests
             Assert.Equal(eMethodExecStatus.FAILED, SetValue(eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr, eOnOfflineIdx.online, 16));
         }
 
+        private const eAttributeIdx Strategy = eAttributeIdx.attrIdx___discrete_input_block_1_PARAM3_STRATEGY_cil_handling_attr;
+
+        private eMethodExecStatus Run(Action<tMethodExecCallBack> request)
+        {
+            var done = new BlockingCollection<eMethodExecStatus>();
+            request(status => done.Add(status));
+            eMethodExecStatus result;
+            if (!done.TryTake(out result, TimeSpan.FromSeconds(30))) throw new TimeoutException("no answer");
+            return result;
+        }
+
+        [Fact]
+        public void CopyOfflineToOnlineWritesTheWritableValuesToTheDevice()
+        {
+            Observe(Strategy, eOnOfflineIdx.online);
+            Await(Strategy, "readWrite");
+            // STATUS_LOCKING (writable) locks the parameter; MODE_BLK.ACTUAL is read-only
+            Assert.Equal(eMethodExecStatus.OK, SetValue(eAttributeIdx.attrIdx___resource_block_2_0_PARAM44_STATUS_LOCKING__ParamValueAttr, eOnOfflineIdx.offline, 3));
+            Assert.Equal(eMethodExecStatus.OK, SetValue(eAttributeIdx.attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL__ParamValueAttr, eOnOfflineIdx.offline, 16));
+            Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.offline, eOnOfflineIdx.online, done)));
+            Assert.Equal(new byte[] { 3 }, m_Device.Read(1044, 0));
+            Assert.Equal(new byte[] { 8 }, m_Device.Read(1005, 2));
+            Await(Strategy, "readOnly");
+        }
+
+        [Fact]
+        public void RefreshReadsChangedValuesAgain()
+        {
+            Observe(FinalPressure, eOnOfflineIdx.online);
+            Await(FinalPressure, "0");
+            m_Device.Change(3245, 0, "42");
+            Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.RefreshDataset(eOnOfflineIdx.online, done)));
+            Await(FinalPressure, "42");
+        }
+
         [Fact]
         public void HandlingFollowsTheDevice()
         {
-            var attr = eAttributeIdx.attrIdx___discrete_input_block_1_PARAM3_STRATEGY_cil_handling_attr;
-            Observe(attr, eOnOfflineIdx.online);
-            Await(attr, "readWrite");
+            RefreshAfter(50);
+            Observe(Strategy, eOnOfflineIdx.online);
+            Await(Strategy, "readWrite");
             // STATUS_LOCKING 3 locks the parameter
             m_Device.Change(1044, 0, "3");
-            Await(attr, "readOnly");
+            Await(Strategy, "readOnly");
         }
 
         [Fact]
         public void UnitTextAndEnumerationValidityAreComputed()
         {
+            RefreshAfter(50);
             var unit = eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE_cil_constant_unit_attr;
             Observe(unit, eOnOfflineIdx.online);
             Await(unit, "Pa");

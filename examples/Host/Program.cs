@@ -56,7 +56,7 @@ namespace Host
             var device = new CSimulatedTransmitter(dataFile);
             var driver = new CDeviceDriver("Host", new Program(), new CSDKFFFmsService(device));
             driver.Start();
-            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, quit");
+            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, quit");
             tObserverCallBack observer = Observer;
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -77,6 +77,12 @@ namespace Host
                             string attr = w[1];
                             driver.AttributeComputation.SetValue(Attribute(attr), Dataset(w[2]), double.Parse(w[3], CultureInfo.InvariantCulture),
                                 status => Print("set " + attr + ": " + status));
+                            break;
+                        case "copy":
+                            driver.AttributeComputation.CopyDataset(Dataset(w[1]), Dataset(w[2]), status => Print("copy " + w[1] + " " + w[2] + ": " + status));
+                            break;
+                        case "refresh":
+                            driver.AttributeComputation.RefreshDataset(Dataset(w[1]), status => Print("refresh " + w[1] + ": " + status));
                             break;
                         case "quit":
                             driver.Stop();

@@ -199,14 +199,14 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>
-        /// brings the device in line with the online cache: a value that differs from what the
-        /// device holds is written
+        /// brings the device in line with the online cache: a writable value that the device may
+        /// not hold yet is written
         /// </summary>
         internal void DevParameterUpdate(eParamIdx idx, eOnOfflineIdx dataset)
         {
-            if (dataset != eOnOfflineIdx.online || IsLocal(idx) || m_DeviceImage[(int)idx] == null) return;
+            if (dataset != eOnOfflineIdx.online || IsLocal(idx) || (DevParameterGetFlags(idx) & tParamFlags.isReadOnly) != 0) return;
             byte[] bytes = m_Values[(int)dataset][(int)idx].GetValueBytes();
-            if (!Equal(bytes, m_DeviceImage[(int)idx]))
+            if (m_DeviceImage[(int)idx] == null || !Equal(bytes, m_DeviceImage[(int)idx]))
                 Enqueue(idx, bytes);
         }
 
