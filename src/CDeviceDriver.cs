@@ -89,6 +89,23 @@ namespace DeviceDriver
         }
 
         /// <summary>
+        /// the characters of a string as the device transfers them (windows-1252)
+        /// </summary>
+        public static byte[] ConvertStringToByteArray(string text)
+        {
+            return System.Text.Encoding.GetEncoding(1252).GetBytes(text);
+        }
+
+        /// <summary>
+        /// the string of characters as the device transfers them, up to the first zero
+        /// </summary>
+        public static string ConvertByteArrayToString(byte[] bytes)
+        {
+            int length = Array.IndexOf(bytes, (byte)0);
+            return System.Text.Encoding.GetEncoding(1252).GetString(bytes, 0, length < 0 ? bytes.Length : length);
+        }
+
+        /// <summary>
         /// logs the message as an error when the condition does not hold; the caller goes on
         /// </summary>
         public static void Assert(bool condition, string message)

@@ -29,6 +29,22 @@ namespace DeviceDriver
         }
 
         /// <summary>
+        /// shows a message that the user only takes note of
+        /// </summary>
+        public void Acknowledge(string message)
+        {
+            m_Frame.Message(message);
+        }
+
+        /// <summary>
+        /// whether the frame has aborted the offline session; this frame never does
+        /// </summary>
+        public bool isOfflineAborted()
+        {
+            return false;
+        }
+
+        /// <summary>
         /// asks the frame to take the driver online (true) or offline
         /// </summary>
         public void RequestOnlineState(bool online)
@@ -43,6 +59,8 @@ namespace DeviceDriver
     public interface ISDKModule_ForDDMethods
     {
         void ErrorMessage(string message);
+        void Acknowledge(string message);
+        bool isOfflineAborted();
     }
 
     /// <summary>

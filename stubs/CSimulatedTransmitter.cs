@@ -2,7 +2,7 @@
 // object-dictionary index and subindex and answers reads and writes from what it holds. Its
 // initial values come from a plain data file, a line per element:
 //   index subindex type value [ro]   # comment
-// type is u8, u16, u32, i8 or f32; ro marks an element that refuses writes. A line
+// type is u8, u16, u32, i8, f32 or str (a text without blanks); ro marks an element that refuses writes. A line
 //   relation index subindex index.subindex...
 // names a pressure unit element and the f32 values in that unit, which the transmitter converts
 // when the unit is written.
@@ -68,6 +68,7 @@ namespace SDKFFPROTOCOLLib
                 case "u16": b = BitConverter.GetBytes(ushort.Parse(value, CultureInfo.InvariantCulture)); break;
                 case "u32": b = BitConverter.GetBytes(uint.Parse(value, CultureInfo.InvariantCulture)); break;
                 case "f32": b = BitConverter.GetBytes(float.Parse(value, CultureInfo.InvariantCulture)); break;
+                case "str": return System.Text.Encoding.ASCII.GetBytes(value);
                 default: throw new FormatException("unknown type " + type);
             }
             if (BitConverter.IsLittleEndian) Array.Reverse(b);

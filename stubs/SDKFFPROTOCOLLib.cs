@@ -58,6 +58,11 @@ namespace SDKFFPROTOCOLLib
 
         private readonly CSimulatedTransmitter m_Device;
 
+        /// <summary>
+        /// the time in ms the device takes to answer a request
+        /// </summary>
+        public int ResponseTime { get; set; } = 5;
+
         public CSDKFFFmsService(CSimulatedTransmitter device)
         {
             m_Device = device;
@@ -68,6 +73,7 @@ namespace SDKFFPROTOCOLLib
         /// </summary>
         public byte[] ReadSubIndex(uint vfdHandle, uint index, uint subIndex, ISDKFFFmsServiceError error)
         {
+            System.Threading.Thread.Sleep(ResponseTime);
             byte[] data = m_Device.Read(index, subIndex);
             if (data == null)
                 SetError(error, ErrorCodeObjectNonExistent);
@@ -86,6 +92,7 @@ namespace SDKFFPROTOCOLLib
 
         private void Write(ISDKFFFmsWriteIndexRequest request, uint index, uint subIndex)
         {
+            System.Threading.Thread.Sleep(ResponseTime);
             if (!m_Device.Exists(index, subIndex))
                 SetError(request, ErrorCodeObjectNonExistent);
             else if (!m_Device.Write(index, subIndex, (byte[])request.RequestDataByteArray))

@@ -15,8 +15,13 @@ namespace DeviceDriver.Tests
     {
         private readonly CSimulatedTransmitter m_Device = new CSimulatedTransmitter("transmitter.dat");
         private readonly CDeviceDriver m_Driver;
-        // each value an observer is told, as text: a single value, or the valid items of a list
-        private readonly BlockingCollection<Tuple<eAttributeIdx, string>> m_Reports = new BlockingCollection<Tuple<eAttributeIdx, string>>();
+        // each value an observer is told, per attribute and data set, as text: a single value, or the valid items of a list
+        private readonly ConcurrentDictionary<Tuple<eAttributeIdx, eOnOfflineIdx>, BlockingCollection<string>> m_Reports = new ConcurrentDictionary<Tuple<eAttributeIdx, eOnOfflineIdx>, BlockingCollection<string>>();
+
+        private BlockingCollection<string> Reports(eAttributeIdx attr, eOnOfflineIdx dataset)
+        {
+            return m_Reports.GetOrAdd(Tuple.Create(attr, dataset), key => new BlockingCollection<string>());
+        }
         internal readonly BlockingCollection<string> Messages = new BlockingCollection<string>();
 
         public DeviceDriverTests()
@@ -49,14 +54,14 @@ namespace DeviceDriver.Tests
 
         private void Observe(eAttributeIdx attr, eOnOfflineIdx dataset)
         {
-            m_Driver.AttributeComputation.StartObserve(attr, dataset, (value, attrflags, paramflags, a, status) => m_Reports.Add(Tuple.Create((eAttributeIdx)a, Show(value))));
+            m_Driver.AttributeComputation.StartObserve(attr, dataset, (value, attrflags, paramflags, a, status) => Reports((eAttributeIdx)a, status).Add(Show(value)));
         }
 
         private static string Show(IAttributeValueBase value)
         {
             var list = value as CAttrValueListValueBase;
             if (list == null)
-                return ((IAttrValueSingleValueBase)value).GetValueString();
+                return value is IParamValue ? ((IParamValue)value).GetValueString() : ((IAttrValueSingleValueBase)value).GetValueString();
             string valid = "";
             for (ushort i = 0; i < list.GetItemCount(); i++)
                 if ((list.GetItem_Flags(i, null, eOnOfflineIdx.online) & tListItemFlags.valid) != 0) valid += i;
@@ -64,16 +69,16 @@ namespace DeviceDriver.Tests
         }
 
         /// <summary>
-        /// waits until the observer of attr is told the value
+        /// waits until the observer of attr in the data set is told the value
         /// </summary>
-        private void Await(eAttributeIdx attr, string value)
+        private void Await(eAttributeIdx attr, string value, eOnOfflineIdx dataset = eOnOfflineIdx.online)
         {
             DateTime end = DateTime.Now.AddSeconds(10);
-            Tuple<eAttributeIdx, string> report;
-            while (m_Reports.TryTake(out report, end - DateTime.Now > TimeSpan.Zero ? end - DateTime.Now : TimeSpan.Zero))
-                if (report.Item1 == attr && report.Item2 == value)
+            string report;
+            while (Reports(attr, dataset).TryTake(out report, end - DateTime.Now > TimeSpan.Zero ? end - DateTime.Now : TimeSpan.Zero))
+                if (report == value)
                     return;
-            throw new TimeoutException(attr + " never became " + value);
+            throw new TimeoutException(attr + " never became " + value + " in the " + dataset + " data set");
         }
 
         private eMethodExecStatus SetValue(eAttributeIdx attr, eOnOfflineIdx dataset, object value)
@@ -110,11 +115,11 @@ namespace DeviceDriver.Tests
             Observe(PressureUnitText, eOnOfflineIdx.offline);
             Observe(FinalPressure, eOnOfflineIdx.offline);
             Assert.Equal(eMethodExecStatus.OK, SetValue(PressureUnit, eOnOfflineIdx.offline, 1130));
-            Await(PressureUnitText, "Pa");
+            Await(PressureUnitText, "Pa", eOnOfflineIdx.offline);
             Assert.Equal(eMethodExecStatus.OK, SetValue(FinalPressure, eOnOfflineIdx.offline, 250000));
-            Await(FinalPressure, "250000");
+            Await(FinalPressure, "250000", eOnOfflineIdx.offline);
             Assert.Equal(eMethodExecStatus.OK, SetValue(PressureUnit, eOnOfflineIdx.offline, 1137));
-            Await(FinalPressure, "2.5");
+            Await(FinalPressure, "2.5", eOnOfflineIdx.offline);
             Assert.Equal(onDevice, m_Device.Read(3245, 0));
         }
 
@@ -158,6 +163,67 @@ namespace DeviceDriver.Tests
             m_Device.Change(3245, 0, "42");
             Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.RefreshDataset(eOnOfflineIdx.online, done)));
             Await(FinalPressure, "42");
+        }
+
+        private eMethodExecStatus RunMethod(eAttributeIdx method, eOnOfflineIdx dataset)
+        {
+            return Run(done => m_Driver.AttributeComputation.TriggerMethodExecute(method, dataset, true, true, done));
+        }
+
+        private const eAttributeIdx DownloadActive = eAttributeIdx.attrIdx_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE__ParamValueAttr;
+
+        [Fact]
+        public void SetDownloadActiveLocksTheParametersOfItsDataSet()
+        {
+            Observe(Strategy, eOnOfflineIdx.online);
+            Await(Strategy, "readWrite");
+            Assert.Equal(eMethodExecStatus.OK, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr, eOnOfflineIdx.online));
+            Await(Strategy, "readOnly");
+            Observe(DownloadActive, eOnOfflineIdx.online);
+            Observe(DownloadActive, eOnOfflineIdx.offline);
+            Await(DownloadActive, "1");
+            Await(DownloadActive, "0", eOnOfflineIdx.offline);
+        }
+
+        [Fact]
+        public void EnsureServiceCodeIsSetAbortsWithItsMessage()
+        {
+            // DOWNLOAD_OVERWRITE_SELECTION 2 needs STATUS_LOCKING 4
+            m_Device.Change(1048, 0, "2");
+            Assert.Equal(eMethodExecStatus.FAILED, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_EnsureServiceCodeIsSet_cil_method_definition_attr, eOnOfflineIdx.online));
+            string message;
+            Assert.True(Messages.TryTake(out message, TimeSpan.FromSeconds(1)));
+            Assert.StartsWith("Download aborted. The device must be in serviceunlock mode", message);
+        }
+
+        [Fact]
+        public void EnsureDipSwitchStatusStateShowsTheSwitchTextsAndRollsBack()
+        {
+            Assert.Equal(eMethodExecStatus.OK, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr, eOnOfflineIdx.online));
+            Assert.Equal(eMethodExecStatus.OK, SetValue(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL3_DIP_SWITCH_STATUS_TEXT__ParamValueAttr, eOnOfflineIdx.online, "Switch"));
+            Assert.Equal(eMethodExecStatus.OK, SetValue(eAttributeIdx.attrIdx_DTMObjects_0_LOCAL7_DIP_SWITCH_FIRMWARE_TEXT__ParamValueAttr, eOnOfflineIdx.online, "Firmware"));
+            // SWITCH_STATUS_LIST without bit 0x08: the method clears DOWNLOAD_ACTIVE and aborts
+            Assert.Equal(eMethodExecStatus.FAILED, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD2_EnsureDipSwitchStatusState_cil_method_definition_attr, eOnOfflineIdx.online));
+            string message;
+            Assert.True(Messages.TryTake(out message, TimeSpan.FromSeconds(1)));
+            Assert.Contains("Switch Firmware", message);
+            Observe(DownloadActive, eOnOfflineIdx.online);
+            Await(DownloadActive, "1");
+        }
+
+        [Fact]
+        public void AcknowledgementWaitsForTheAnswer()
+        {
+            Observe(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL23___DDC__MethodGUI_Prompt__ParamValueAttr, eOnOfflineIdx.offline);
+            var done = new BlockingCollection<eMethodExecStatus>();
+            m_Driver.AttributeComputation.TriggerMethodExecute(eAttributeIdx.attrIdx_DTMObjects_0_METHOD24_CheckErroneousDownloadDataFlagAfterDownload_cil_method_definition_attr, eOnOfflineIdx.offline, true, true, status => done.Add(status));
+            Await(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL23___DDC__MethodGUI_Prompt__ParamValueAttr, "WARN-Remove loop from automatic control before sending.0", eOnOfflineIdx.offline);
+            eMethodExecStatus status;
+            Assert.False(done.TryTake(out status, TimeSpan.FromMilliseconds(300)));
+            // the dialog button: 2 is activated
+            Assert.Equal(eMethodExecStatus.OK, SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, eOnOfflineIdx.offline, 2));
+            Assert.True(done.TryTake(out status, TimeSpan.FromSeconds(10)));
+            Assert.Equal(eMethodExecStatus.OK, status);
         }
 
         [Fact]

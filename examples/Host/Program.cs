@@ -56,7 +56,14 @@ namespace Host
             var device = new CSimulatedTransmitter(dataFile);
             var driver = new CDeviceDriver("Host", new Program(), new CSDKFFFmsService(device));
             driver.Start();
-            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, quit");
+            // a method's dialog: its prompt and its question wait for 'ack' or 'abort'
+            tObserverCallBack dialog = (value, attrflags, paramflags, attr, status) =>
+            {
+                string prompt = ((IParamValue)value).GetValueString();
+                if (prompt.Length > 0) Print("method: " + prompt + "  (answer: ack | abort)");
+            };
+            driver.AttributeComputation.StartObserve(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL23___DDC__MethodGUI_Prompt__ParamValueAttr, eOnOfflineIdx.offline, dialog);
+            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, method <attribute> offline|online, ack, abort, quit");
             tObserverCallBack observer = Observer;
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -84,6 +91,15 @@ namespace Host
                         case "refresh":
                             driver.AttributeComputation.RefreshDataset(Dataset(w[1]), status => Print("refresh " + w[1] + ": " + status));
                             break;
+                        case "method":
+                            driver.AttributeComputation.TriggerMethodExecute(Attribute(w[1]), Dataset(w[2]), true, true, status => Print("method " + w[1] + ": " + status));
+                            break;
+                        case "ack":
+                            driver.AttributeComputation.SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, eOnOfflineIdx.offline, ButtonActivated, null);
+                            break;
+                        case "abort":
+                            driver.AttributeComputation.SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum__ParamValueAttr, eOnOfflineIdx.offline, ButtonActivated, null);
+                            break;
                         case "quit":
                             driver.Stop();
                             return 0;
@@ -100,6 +116,9 @@ namespace Host
             driver.Stop();
             return 0;
         }
+
+        // the state of a dialog button that the user has pressed
+        private const int ButtonActivated = 2;
 
         private static eAttributeIdx Attribute(string name)
         {

@@ -6,7 +6,7 @@ namespace DeviceDriver.AttributeComputation
     /// <summary>
     /// what the device-description methods reach of the attribute computation directly
     /// </summary>
-    public interface IAttributeComputationDirect_ForDDMethods
+    internal interface IAttributeComputationDirect_ForDDMethods
     {
         IAttributeValueBase AttributeGetValue(eAttributeIdx attr, eOnOfflineIdx OnOffl);
         ISDKModule_ForDDMethods SDKModule { get; }

@@ -52,6 +52,17 @@ namespace DeviceDriver.AttributeIdTable
         }
 
         /// <summary>
+        /// the TLO id of a variable's value attribute, 0 for a variable without one
+        /// </summary>
+        public static Int16 GetTLOId(eAttributeIdx valueAttr)
+        {
+            foreach (var tlo in TLOAttributes)
+                if (tlo.Value == valueAttr && (tlo.Key & 0xFF) == (int)error.eFID_VALUE)
+                    return (Int16)(tlo.Key >> 8);
+            return 0;
+        }
+
+        /// <summary>
         /// the method definition attribute of the method with the given name, noAttribute for an unknown name
         /// </summary>
         public static eAttributeIdx GetDDMethodDefinitionAttribute(string name)

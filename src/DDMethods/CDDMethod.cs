@@ -84,14 +84,14 @@ namespace DeviceDriver.DDMethods
                // Only the 0x08 and 0x10 cases fill the switch texts and set isEntered.
                if ( ( HMI_DipSWStatus & 0x08 ) != 0x08 )
                {
-                  returnValue = get_string_value(context, 1686, 0, StatusTextArray, ref buffersize);
-                  returnValue = get_string_value(context, 1690, 0, StatusFirmTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1686, 0, StatusTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1690, 0, StatusFirmTextArray, ref buffersize);
                   isEntered = 1;
                }
                if ( ( HMI_DipSWStatus & 0x10 ) == 0x10 )
                {
-                  returnValue = get_string_value(context, 1687, 0, PackageViewTextArray, ref buffersize);
-                  returnValue = get_string_value(context, 1691, 0, StatusSimulationTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1687, 0, PackageViewTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1691, 0, StatusSimulationTextArray, ref buffersize);
                   isEntered = 1;
                }
                // The download-active flag is cleared before aborting, and item 522 is refreshed.
@@ -101,9 +101,9 @@ namespace DeviceDriver.DDMethods
                // the flag and saves.
                if ( isEntered != 0 )
                {
-                  // Each text goes through ToString, which stops at the first zero byte, so
-                  // buffers that were never filled print as empty strings.
-                  method_abort(context, "Download aborted, Dip-Switches were not set correctly. Please check the following switches: " + __ddc__ToString(StatusTextArray, "") + " " + __ddc__ToString( FirmViewTextArray, "" ) + " " + __ddc__ToString(PackageViewTextArray, "" ) + " " + __ddc__ToString(DebugViewTextArray, "") + " \r\n" + 
+                  // Each text goes through ToString, which stops at the first zero byte, so the
+                  // texts of a switch that is set correctly print as empty strings.
+                  method_abort(context, "Download aborted, Dip-Switches were not set correctly. Please check the following switches: " + __ddc__ToString(StatusTextArray, "") + " " + __ddc__ToString( StatusFirmTextArray, "" ) + " " + __ddc__ToString(PackageViewTextArray, "" ) + " " + __ddc__ToString(StatusSimulationTextArray, "") + " \r\n" + 
                   "        " );
                }
             }
@@ -160,21 +160,21 @@ namespace DeviceDriver.DDMethods
             {
                if ( ( HMI_DipSWStatus & 0x08 ) != 0x08 )
                {
-                  returnValue = get_string_value(context, 1686, 0, StatusTextArray, ref buffersize);
-                  returnValue = get_string_value(context, 1690, 0, StatusFirmTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1686, 0, StatusTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1690, 0, StatusFirmTextArray, ref buffersize);
                   isEntered = 1;
                }
                if ( ( HMI_DipSWStatus & 0x10 ) == 0x10 )
                {
-                  returnValue = get_string_value(context, 1687, 0, PackageViewTextArray, ref buffersize);
-                  returnValue = get_string_value(context, 1691, 0, StatusSimulationTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1687, 0, PackageViewTextArray, ref buffersize);
+                  buffersize = 50; returnValue = get_string_value(context, 1691, 0, StatusSimulationTextArray, ref buffersize);
                   isEntered = 1;
                }
                put_unsigned_value(context, 1684, 0, 0);
                read_value(context, 522, 0);
                if ( isEntered != 0 )
                {
-                  method_abort(context, "Upload aborted, Dip-Switches were not set correctly. Please check the following switches: " + __ddc__ToString(StatusTextArray, "") + " " + __ddc__ToString( FirmViewTextArray, "" ) + " " + __ddc__ToString(PackageViewTextArray, "" ) + " " + __ddc__ToString(DebugViewTextArray, "") + " \r\n" + 
+                  method_abort(context, "Upload aborted, Dip-Switches were not set correctly. Please check the following switches: " + __ddc__ToString(StatusTextArray, "") + " " + __ddc__ToString( StatusFirmTextArray, "" ) + " " + __ddc__ToString(PackageViewTextArray, "" ) + " " + __ddc__ToString(StatusSimulationTextArray, "") + " \r\n" + 
                   "        " );
                }
             }
@@ -2093,7 +2093,7 @@ if ( __ddc__isident != __ddc__ident )
             CParamBackup p = (CParamBackup)context.m_ParamBackup[i];
             int idx;
             Types.eParamIdx paramIdx = mapItemXMember2Param(p.itemId, p.memberId, out idx);
-            global::Types.IParamValue pp = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(paramIdx, context.m_OnOffl);
+            Types.IParamValue pp = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(paramIdx, context.m_OnOffl);
             int returnValue = 0;
             pp.SetValueBytes(p.value, ref returnValue);
          }
@@ -3337,14 +3337,14 @@ if ( __ddc__isident != __ddc__ident )
       private static int get_signed_value(CDDMethodContext context, uint id, uint member_id, ref uint value)
       {
          int lValue = 0;
-         int returnValue = get_unsigned_value(context, id, member_id, ref lValue);
+         int returnValue = get_signed_value(context, id, member_id, ref lValue);
          value = (uint)lValue;
          return returnValue;
       }
       private static int get_signed_value(CDDMethodContext context, uint id, uint member_id, ref short value)
       {
          int lValue = 0;
-         int returnValue = get_unsigned_value(context, id, member_id, ref lValue);
+         int returnValue = get_signed_value(context, id, member_id, ref lValue);
          value = (short)(lValue & 0xFFFF);
          return returnValue;
       }

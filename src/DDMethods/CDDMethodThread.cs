@@ -1,5 +1,8 @@
+using System;
+using System.Threading;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
+using log4net;
 using Types;
 
 namespace DeviceDriver.DDMethods
@@ -9,9 +12,40 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal class CDDMethodThread
     {
+        private static readonly ILog log = LogManager.GetLogger(typeof(CDDMethodThread));
+
+        [ThreadStatic]
+        private static bool s_GUIAccessAllowed;
+
+        /// <summary>
+        /// whether the method running on this thread may show its dialog
+        /// </summary>
+        internal static bool isGUIAccessAllowedForThread()
+        {
+            return s_GUIAccessAllowed;
+        }
+
         internal CDDMethodThread(tStartCompute method, CAttributeComputation attributeComputation, eAttributeIdx attr, eOnOfflineIdx OnOffl, bool allowGUIAccess, bool allowGUILock, tMethodExecCallBack callback)
         {
-            throw new System.NotImplementedException();
+            var thread = new Thread(() =>
+            {
+                s_GUIAccessAllowed = allowGUIAccess;
+                eMethodExecStatus status = eMethodExecStatus.OK;
+                try
+                {
+                    if (method == null) throw new InvalidOperationException("no method " + attr);
+                    method(attributeComputation, attr, OnOffl);
+                }
+                catch (Exception e)
+                {
+                    log.Error("method " + attr + " failed: " + e.Message);
+                    status = eMethodExecStatus.FAILED;
+                }
+                if (callback != null) callback(status);
+            });
+            thread.Name = "DevDrvr.DDMethod " + attr;
+            thread.IsBackground = true;
+            thread.Start();
         }
     }
 }

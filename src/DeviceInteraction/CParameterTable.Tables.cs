@@ -32,6 +32,7 @@ namespace DeviceDriver.DeviceInteraction
             for (int i = 0; i < Parameters.Length; i++)
                 Parameters[i] = new tParameter_const(typeof(CAttrValueUnsignedInteger1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM1_ST_REV, typeof(CAttrValueEnum1), 0, 1, 0, tParamFlags.isReadOnly);
+            P(eParamIdx.idxParam___resource_block_2_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 0, 4, 0, 0);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 0, 5, 1, 0);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 0, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 0, 5, 3, 0);
@@ -39,8 +40,9 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, typeof(CAttrValueBitEnum1), 0, 6, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM7_RS_STATE, typeof(CAttrValueEnum1), 0, 7, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM8_TEST_RW1_VALUE_1, typeof(CAttrValueEnum1), 0, 8, 1, 0);
-            P(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, typeof(CAttrValueEnum1), 0, 10, 0, tParamFlags.isReadOnly);
-            P(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, typeof(CAttrValueEnum1), 0, 11, 0, tParamFlags.isReadOnly);
+            P(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID, typeof(CAttrValueUnsignedInteger4), 0, 10, 0, tParamFlags.isReadOnly);
+            P(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, typeof(CAttrValueUnsignedInteger2), 0, 11, 0, tParamFlags.isReadOnly);
+            P(eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, typeof(CAttrValueUnsignedInteger1), 0, 12, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM14_GRANT_DENY1_GRANT, typeof(CAttrValueEnum1), 0, 14, 1, 0);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM14_GRANT_DENY2_DENY, typeof(CAttrValueEnum1), 0, 14, 2, 0);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM15_HARD_TYPES, typeof(CAttrValueEnum1), 0, 15, 0, tParamFlags.isReadOnly);
@@ -87,6 +89,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___resource_block_2_0_PARAM59_FF_HARDWARE_VERSION, typeof(CAttrValueEnum1), 0, 59, 0, 0);
             P(eParamIdx.idxParam___resource_block_2_0_PARAM60_FF_COM_VERSION, typeof(CAttrValueEnum1), 0, 60, 0, 0);
             P(eParamIdx.idxParam___resource_block_2_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___resource_block_2_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 0, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 1, 4, 0, 0);
             P(eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 1, 5, 1, 0);
             P(eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 1, 5, 2, tParamFlags.isReadOnly);
@@ -124,6 +127,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___discrete_input_block_0_PARAM24_DISC_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 1, 24, 4, 0);
             P(eParamIdx.idxParam___discrete_input_block_0_PARAM24_DISC_ALM5_VALUE, typeof(CAttrValueEnum1), 1, 24, 5, 0);
             P(eParamIdx.idxParam___discrete_input_block_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___discrete_input_block_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 1, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 2, 5, 1, 0);
             P(eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 2, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_1_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 2, 5, 3, 0);
@@ -160,6 +164,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___discrete_input_block_1_PARAM24_DISC_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 2, 24, 4, 0);
             P(eParamIdx.idxParam___discrete_input_block_1_PARAM24_DISC_ALM5_VALUE, typeof(CAttrValueEnum1), 2, 24, 5, 0);
             P(eParamIdx.idxParam___discrete_input_block_1_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___discrete_input_block_1_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 2, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_2_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 3, 5, 1, 0);
             P(eParamIdx.idxParam___discrete_input_block_2_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 3, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_2_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 3, 5, 3, 0);
@@ -196,6 +201,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___discrete_input_block_2_PARAM24_DISC_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 3, 24, 4, 0);
             P(eParamIdx.idxParam___discrete_input_block_2_PARAM24_DISC_ALM5_VALUE, typeof(CAttrValueEnum1), 3, 24, 5, 0);
             P(eParamIdx.idxParam___discrete_input_block_2_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___discrete_input_block_2_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 3, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_3_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 4, 5, 1, 0);
             P(eParamIdx.idxParam___discrete_input_block_3_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 4, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_3_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 4, 5, 3, 0);
@@ -232,6 +238,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___discrete_input_block_3_PARAM24_DISC_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 4, 24, 4, 0);
             P(eParamIdx.idxParam___discrete_input_block_3_PARAM24_DISC_ALM5_VALUE, typeof(CAttrValueEnum1), 4, 24, 5, 0);
             P(eParamIdx.idxParam___discrete_input_block_3_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___discrete_input_block_3_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 4, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_4_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 5, 5, 1, 0);
             P(eParamIdx.idxParam___discrete_input_block_4_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 5, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_input_block_4_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 5, 5, 3, 0);
@@ -268,6 +275,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___discrete_input_block_4_PARAM24_DISC_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 5, 24, 4, 0);
             P(eParamIdx.idxParam___discrete_input_block_4_PARAM24_DISC_ALM5_VALUE, typeof(CAttrValueEnum1), 5, 24, 5, 0);
             P(eParamIdx.idxParam___discrete_input_block_4_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___discrete_input_block_4_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 5, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 6, 4, 0, 0);
             P(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 6, 5, 1, 0);
             P(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 6, 5, 2, tParamFlags.isReadOnly);
@@ -340,6 +348,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___analog_input_block_0_PARAM44_ALARM_OUT_D2_VALUE, typeof(CAttrValueEnum1), 6, 44, 2, 0);
             P(eParamIdx.idxParam___analog_input_block_0_PARAM45_BLOCK_ERR_DESC_1, typeof(CAttrValueBitEnum1), 6, 45, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___analog_input_block_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 6, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 7, 4, 0, 0);
             P(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 7, 5, 1, 0);
             P(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 7, 5, 2, tParamFlags.isReadOnly);
@@ -412,6 +421,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___analog_input_block_1_PARAM44_ALARM_OUT_D2_VALUE, typeof(CAttrValueEnum1), 7, 44, 2, 0);
             P(eParamIdx.idxParam___analog_input_block_1_PARAM45_BLOCK_ERR_DESC_1, typeof(CAttrValueBitEnum1), 7, 45, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_1_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___analog_input_block_1_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 7, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 8, 5, 1, 0);
             P(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 8, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 8, 5, 3, 0);
@@ -483,6 +493,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___analog_input_block_2_PARAM44_ALARM_OUT_D2_VALUE, typeof(CAttrValueEnum1), 8, 44, 2, 0);
             P(eParamIdx.idxParam___analog_input_block_2_PARAM45_BLOCK_ERR_DESC_1, typeof(CAttrValueBitEnum1), 8, 45, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_2_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___analog_input_block_2_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 8, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 9, 5, 1, 0);
             P(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 9, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 9, 5, 3, 0);
@@ -554,6 +565,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___analog_input_block_3_PARAM44_ALARM_OUT_D2_VALUE, typeof(CAttrValueEnum1), 9, 44, 2, 0);
             P(eParamIdx.idxParam___analog_input_block_3_PARAM45_BLOCK_ERR_DESC_1, typeof(CAttrValueBitEnum1), 9, 45, 0, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___analog_input_block_3_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___analog_input_block_3_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 9, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_output_block_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 10, 4, 0, 0);
             P(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 10, 5, 1, 0);
             P(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 10, 5, 2, tParamFlags.isReadOnly);
@@ -593,6 +605,8 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___discrete_output_block_0_PARAM26_BLOCK_ALM2_ALARM_STATE, typeof(CAttrValueEnum1), 10, 26, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_output_block_0_PARAM26_BLOCK_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 10, 26, 4, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___discrete_output_block_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 10, 0, 1, tParamFlags.isReadOnly);
+            P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 11, 4, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 11, 5, 1, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 11, 5, 2, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK3_PERMITTED, typeof(CAttrValueBitEnum1), 11, 5, 3, 0);
@@ -746,6 +760,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM114_GENERIC_DEVICE_TYPE, typeof(CAttrValueEnum1), 11, 114, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM115_DISPLAY_MAINLINE_FORMAT, typeof(CAttrValueEnum1), 11, 115, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 11, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 12, 4, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 12, 5, 1, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 12, 5, 2, tParamFlags.isReadOnly);
@@ -770,6 +785,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM20_GENERIC_DEVICE_TYPE, typeof(CAttrValueEnum1), 12, 20, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM21_OPERATING_MODE, typeof(CAttrValueEnum1), 12, 21, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 12, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM4_ALERT_KEY, typeof(CAttrValueUnsignedInteger1), 13, 4, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK1_TARGET, typeof(CAttrValueBitEnum1), 13, 5, 1, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM5_MODE_BLK2_ACTUAL, typeof(CAttrValueBitEnum1), 13, 5, 2, tParamFlags.isReadOnly);
@@ -827,13 +843,20 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM28_RESET_INPUT_VALUE, typeof(CAttrValueEnum1), 13, 28, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM30_UNDER_OVER_PRESSURE_BEHAVIOUR, typeof(CAttrValueEnum1), 13, 30, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed);
+            P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM0_CHARACTERISTICS1_BLOCK_TAG, typeof(CParamValueString), 13, 0, 1, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, typeof(CAttrValueEnum1), -1, 1, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam_DTMObjects_0_LOCAL2_S_W_LOCK_BACKUP, typeof(CAttrValueUnsignedInteger2), -1, 2, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam_DTMObjects_0_LOCAL3_DIP_SWITCH_STATUS_TEXT, typeof(CParamValueString), -1, 3, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam_DTMObjects_0_LOCAL4_DIP_SWITCH_PACKAGE_TEXT, typeof(CParamValueString), -1, 4, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam_DTMObjects_0_LOCAL7_DIP_SWITCH_FIRMWARE_TEXT, typeof(CParamValueString), -1, 7, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam_DTMObjects_0_LOCAL8_DIP_SWITCH_SIMULATION_TEXT, typeof(CParamValueString), -1, 8, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL12_BLOCK_DOWNLOAD_OVERWRITE_SELECTION, typeof(CAttrValueEnum1), -1, 12, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL13_DATA_IS_FROM_UPLOAD_STATUS, typeof(CAttrValueBitEnum1), -1, 13, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL14_DOWNLOAD_OVERWRITE_SELECTION_BACKUP, typeof(CAttrValueEnum1), -1, 14, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL15_LEVEL_ADJUST_MODE_EASY_BACKUP, typeof(CAttrValueEnum1), -1, 15, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam_DTMObjects_0_LOCAL16_LIN_TABLE_MODE_BACKUP, typeof(CAttrValueEnum1), -1, 16, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam_DTMObjects_0_LOCAL17_ERRONEOUS_DOWNLOAD_COUNTER, typeof(CAttrValueUnsignedInteger1), -1, 17, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL0__DDC_IsInstantiate, typeof(CAttrValueEnum1), -1, 0, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL1___DDC__DYNAMIC_REFRESHTIME, typeof(CAttrValueUnsignedInteger4), -1, 1, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL2___DDC__STATIC_REFRESHTIME, typeof(CAttrValueUnsignedInteger4), -1, 2, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
@@ -843,13 +866,20 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL11___DDC__SUPPRESS_WARNINGS, typeof(CAttrValueEnum1), -1, 11, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum, typeof(CAttrValueEnum1), -1, 17, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL18___DDC__MethodGUI_GUIStatus_Enum, typeof(CAttrValueEnum1), -1, 18, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL19___DDC__MethodGUI_MethodName, typeof(CParamValueString), -1, 19, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum, typeof(CAttrValueEnum1), -1, 20, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum, typeof(CAttrValueEnum1), -1, 21, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements, typeof(CAttrValueEnum1), -1, 22, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL23___DDC__MethodGUI_Prompt, typeof(CParamValueString), -1, 23, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL24___DDC__MethodGUI_EditVar, typeof(CParamValueString), -1, 24, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL25___DDC__MethodGUI_EditValue, typeof(CParamValueString), -1, 25, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum, typeof(CAttrValueEnum1), -1, 26, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL27___DDC__MethodGUI_Choices, typeof(CParamValueString), -1, 27, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum, typeof(CAttrValueEnum1), -1, 28, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL29___DDC__MethodGUI_SelectedChoice, typeof(CAttrValueUnsignedInteger4), -1, 29, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, typeof(CAttrValueEnum1), -1, 37, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, typeof(CAttrValueEnum1), -1, 38, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
+            P(eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GetODMessage, typeof(CParamValueString), -1, 39, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent);
         }
     }
 }

@@ -35,15 +35,17 @@ namespace DeviceDriver.DeviceInteraction
         /// <summary>
         /// the attribute computation that is told of every new value or status
         /// </summary>
-        internal DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons;
+        public DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons { get; internal set; }
 
         private readonly CSDKFFFmsService m_Service;
         private readonly uint m_VfdHandle;
         private readonly IParamValue[][] m_Values = new IParamValue[(int)eOnOfflineIdx.numOfflineIdx][];
-        // the bytes the device holds as last read or written, null before the first transfer
+        // the online value as last read or written, before the first transfer the value the driver starts with
         private readonly byte[][] m_DeviceImage = new byte[CParameterTable.Parameters.Length][];
         private readonly DateTime[] m_LastRead = new DateTime[CParameterTable.Parameters.Length];
         private readonly int[] m_Required = new int[CParameterTable.Parameters.Length];
+        // the error code of each parameter's last transfer, 0 after a success
+        private readonly uint[] m_ResponseCode = new uint[CParameterTable.Parameters.Length];
 
         // the jobs of the communication thread in their order: a read (no data) or a write of the data
         private readonly Queue<Tuple<eParamIdx, byte[], tSetValueCallBack>> m_Jobs = new Queue<Tuple<eParamIdx, byte[], tSetValueCallBack>>();
@@ -62,6 +64,8 @@ namespace DeviceDriver.DeviceInteraction
                 for (int p = 0; p < CParameterTable.Parameters.Length; p++)
                     m_Values[ds][p] = (IParamValue)Activator.CreateInstance(CParameterTable.Parameters[p].ValueClass, true);
             }
+            for (int p = 0; p < CParameterTable.Parameters.Length; p++)
+                m_DeviceImage[p] = m_Values[(int)eOnOfflineIdx.online][p].GetValueBytes();
             // no value is available until the data sets are started
             for (int p = 0; p < CParameterTable.Parameters.Length; p++)
                 m_ParamFlags[p] = CParameterTable.Parameters[p].Flags | tParamFlags.parflg_DisableInOnline | tParamFlags.parflg_DisableInOffline;
@@ -121,7 +125,7 @@ namespace DeviceDriver.DeviceInteraction
             ChangeFlags(idx, dataset, DisableFlag(dataset), false);
         }
 
-        internal IParamValue DevParameterGetValue(eParamIdx idx, eOnOfflineIdx dataset)
+        public IParamValue DevParameterGetValue(eParamIdx idx, eOnOfflineIdx dataset)
         {
             return m_Values[(int)dataset][(int)idx];
         }
@@ -130,7 +134,7 @@ namespace DeviceDriver.DeviceInteraction
         /// discards the online value of a device parameter, so that it is read again when required;
         /// offline values live in the driver and stay
         /// </summary>
-        internal void Destroy(eParamIdx idx, eOnOfflineIdx dataset)
+        public void Destroy(eParamIdx idx, eOnOfflineIdx dataset)
         {
             if (isDebugEnabled) log.Debug("Destroy(" + idx + ", " + dataset + ")");
             if (dataset != eOnOfflineIdx.online || IsLocal(idx)) return;
@@ -155,15 +159,20 @@ namespace DeviceDriver.DeviceInteraction
         /// sets a parameter's value: offline in the cache, online on the device, whose answer
         /// reaches the callback
         /// </summary>
-        internal void SetValue(eParamIdx idx, eOnOfflineIdx dataset, object value, tSetValueCallBack callback = null)
+        public void SetValue(eParamIdx idx, eOnOfflineIdx dataset, object value, tSetValueCallBack callback = null)
         {
             if (isDebugEnabled) log.Debug("SetValue(" + idx + ", " + dataset + ", " + value + ")");
             IParamValue current = m_Values[(int)dataset][(int)idx];
             byte[] bytes;
             try
             {
-                object converted = Convert.ChangeType(value, current.GetValueAnyType().GetType());
-                bytes = ((IParamValue)Activator.CreateInstance(((object)current).GetType(), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { converted }, null)).GetValueBytes();
+                if (current is IParamValueString)
+                    bytes = new CParamValueString(Convert.ToString(value)).GetValueBytes();
+                else
+                {
+                    object converted = Convert.ChangeType(value, current.GetValueAnyType().GetType());
+                    bytes = ((IParamValue)Activator.CreateInstance(((object)current).GetType(), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { converted }, null)).GetValueBytes();
+                }
             }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
             {
@@ -182,31 +191,47 @@ namespace DeviceDriver.DeviceInteraction
                 Enqueue(idx, bytes, callback);
         }
 
+        /// <summary>
+        /// queues a read (no data) or a write for the communication thread; the parameter shows
+        /// its communication as running until the thread has done it
+        /// </summary>
         private void Enqueue(eParamIdx idx, byte[] data, tSetValueCallBack callback = null)
         {
+            ChangeFlags(idx, eOnOfflineIdx.online, tParamFlags.eParamFlags_CommValid | tParamFlags.eParamFlags_CommError, false);
+            ChangeFlags(idx, eOnOfflineIdx.online, tParamFlags.eParamFlags_CommRunning, true);
             lock (m_Jobs) m_Jobs.Enqueue(Tuple.Create(idx, data, callback));
             m_CommEvent.Set();
         }
 
-        internal void DevParameterSetFlags(eParamIdx idx, tParamFlags flags)
+        /// <summary>
+        /// the communication for the parameter is done: with the response code 0 it succeeded
+        /// </summary>
+        private void Done(eParamIdx idx, uint responseCode)
+        {
+            m_ResponseCode[(int)idx] = responseCode;
+            ChangeFlags(idx, eOnOfflineIdx.online, tParamFlags.eParamFlags_CommRunning, false);
+            ChangeFlags(idx, eOnOfflineIdx.online, responseCode == 0 ? tParamFlags.eParamFlags_CommValid | tParamFlags.eParamFlags_Valid : tParamFlags.eParamFlags_CommError, true);
+        }
+
+        public void DevParameterSetFlags(eParamIdx idx, tParamFlags flags)
         {
             lock (m_ParamFlags) m_ParamFlags[(int)idx] |= flags;
         }
 
-        internal void DevParameterDelFlags(eParamIdx idx, tParamFlags flags)
+        public void DevParameterDelFlags(eParamIdx idx, tParamFlags flags)
         {
             lock (m_ParamFlags) m_ParamFlags[(int)idx] &= ~flags;
         }
 
         /// <summary>
-        /// brings the device in line with the online cache: a writable value that the device may
-        /// not hold yet is written
+        /// brings the device in line with the online cache: a writable value that has changed in
+        /// the driver is written
         /// </summary>
         internal void DevParameterUpdate(eParamIdx idx, eOnOfflineIdx dataset)
         {
             if (dataset != eOnOfflineIdx.online || IsLocal(idx) || (DevParameterGetFlags(idx) & tParamFlags.isReadOnly) != 0) return;
             byte[] bytes = m_Values[(int)dataset][(int)idx].GetValueBytes();
-            if (m_DeviceImage[(int)idx] == null || !Equal(bytes, m_DeviceImage[(int)idx]))
+            if (!Equal(bytes, m_DeviceImage[(int)idx]))
                 Enqueue(idx, bytes);
         }
 
@@ -254,6 +279,38 @@ namespace DeviceDriver.DeviceInteraction
         internal void TraceOut_ParamFlags(tParamFlags flags, eOnOfflineIdx dataset, ref StringBuilder line)
         {
             line.Append(flags);
+        }
+
+        /// <summary>
+        /// the base format type of a parameter's value
+        /// </summary>
+        public tParamType DevParameterGetValueType(eParamIdx idx)
+        {
+            var value = m_Values[(int)eOnOfflineIdx.offline][(int)idx] as CAttrValueSingleValueBase;
+            return value == null ? (tParamType)0 : value.GetBaseType();
+        }
+
+        public string DevParameterGetName(eParamIdx idx)
+        {
+            return idx.ToString().Substring("idxParam_".Length);
+        }
+
+        public uint DevParameterGetResponsecode(eParamIdx idx)
+        {
+            return m_ResponseCode[(int)idx];
+        }
+
+        public short DevParameterGetTLOId(eParamIdx idx)
+        {
+            return DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOId(CAttributeIdx.ParamIdx2ValueAttrIdx(idx));
+        }
+
+        /// <summary>
+        /// reports an error of a method
+        /// </summary>
+        internal void EmitError(string text)
+        {
+            log.Error(text);
         }
 
         private static bool Equal(byte[] a, byte[] b)
@@ -318,11 +375,10 @@ namespace DeviceDriver.DeviceInteraction
             byte[] data = m_Service.ReadSubIndex(m_VfdHandle, CParameterTable.ODIndex(idx), p.SubIndex, error);
             DevParameterDelFlags(idx, tParamFlags.commOnFetching);
             if (error.ErrorClass != 0)
-            {
                 log.Error("reading " + idx + " failed: " + error.ErrorClass + "/" + error.ErrorCode);
-                return;
-            }
-            Received(idx, data);
+            else
+                Received(idx, data);
+            Done(idx, error.ErrorCode);
         }
 
         /// <summary>
@@ -352,13 +408,11 @@ namespace DeviceDriver.DeviceInteraction
                 m_Service.WriteIndex(request);
             DevParameterDelFlags(idx, tParamFlags.commOnWriting);
             if (request.ErrorClass != 0)
-            {
                 log.Error("writing " + idx + " failed: " + request.ErrorClass + "/" + request.ErrorCode);
-                callback?.Invoke(eMethodExecStatus.FAILED);
-                return;
-            }
-            Received(idx, data);
-            callback?.Invoke(eMethodExecStatus.OK);
+            else
+                Received(idx, data);
+            Done(idx, request.ErrorCode);
+            callback?.Invoke(request.ErrorClass == 0 ? eMethodExecStatus.OK : eMethodExecStatus.FAILED);
         }
         #endregion
     }
@@ -366,7 +420,18 @@ namespace DeviceDriver.DeviceInteraction
     /// <summary>
     /// what the device-description methods reach of the device interaction
     /// </summary>
-    public interface IDeviceInteractionProdCons_ForDDMethods
+    internal interface IDeviceInteractionProdCons_ForDDMethods
     {
+        IParamValue DevParameterGetValue(eParamIdx idx, eOnOfflineIdx dataset);
+        tParamType DevParameterGetValueType(eParamIdx idx);
+        string DevParameterGetName(eParamIdx idx);
+        uint DevParameterGetResponsecode(eParamIdx idx);
+        short DevParameterGetTLOId(eParamIdx idx);
+        tParamFlags DevParameterGetFlags(eParamIdx idx);
+        void DevParameterSetFlags(eParamIdx idx, tParamFlags flags);
+        void DevParameterDelFlags(eParamIdx idx, tParamFlags flags);
+        void Destroy(eParamIdx idx, eOnOfflineIdx dataset);
+        void SetValue(eParamIdx idx, eOnOfflineIdx dataset, object value, tSetValueCallBack callback = null);
+        DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons { get; }
     }
 }

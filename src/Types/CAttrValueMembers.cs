@@ -16,6 +16,14 @@ namespace DeviceDriver.Types
         }
 
         /// <summary>
+        /// the position of a member in the members table
+        /// </summary>
+        internal int GetItem_Reference(System.UInt16 ItemNo)
+        {
+            return (int)FirstItem + ItemNo;
+        }
+
+        /// <summary>
         /// Each value is the index of the first entry of one member list in a single shared
         /// attribute table, and entries are stored contiguously in enum order. A list's length is
         /// the next member's value minus its own, so the values must stay strictly ascending and

@@ -16,6 +16,7 @@ namespace Types
         Offl = offline,
         online = 1,
         ONLINE = online,
+        idxOnline = online,
         value_1 = online,
         OnOfflineOnline = online,
         idxDevice = online,
@@ -34,11 +35,13 @@ namespace Types
         // the value has changed since the observers were told
         Update = 0x1,
         attrflg_ValueChanged = Update,
+        eAttributeFlags_HasChanged = Update,
         // the status has changed since the observers were told
         UpdateSpecification = 0x2,
         attrflg_StatusChanged = UpdateSpecification,
         // the attribute must be (re)computed: every rule clears it after computing
         attributeFlags_mustBeComputed = 0x4,
+        eAttributeFlags_Pending = attributeFlags_mustBeComputed,
         ATTRIBUTE_IS_OBSOLETE = attributeFlags_mustBeComputed,
         ATTR_FLAGS_REFRESH = attributeFlags_mustBeComputed,
         ATTR_FLAGS__NEEDS_RECOMPUTATION = attributeFlags_mustBeComputed,
@@ -113,6 +116,7 @@ namespace Types
         // a constant attribute: there is nothing to compute
         attributeFlags_isComputable = 0x10,
         attrflg_Valid = attributeFlags_isComputable,
+        eAttributeFlags_Valid = attributeFlags_isComputable,
         // the attribute waits in the computation queue
         attributeFlags_hasBeenEnqueued = 0x20,
         attributeFlags_requestedByObserver = 0x40,
@@ -252,6 +256,13 @@ namespace Types
         parflg_EarlyComputedIfUsedInOnline = 0x10000,
         parflg_GlobalDependend = 0x20000,
         doesNotPersistent = 0x1000000,
+        // the state of the communication of a parameter, as the methods see it
+        eParamFlags_Valid = isValid,
+        eParamFlags_CommRunning = commUpdateInProgress,
+        eParamFlags_CommValid = 0x40000,
+        eParamFlags_CommError = 0x80000,
+        // a method's dialog edits the parameter
+        eParamFlags_DDM_Running = 0x100000,
         // the flags an observer is told of: all but the driver's private ones
         NULLTERMARRAY_NORANGECHECK_OLDSTD_WITH_POS = 0x7FFFFFFF,
     }
@@ -310,17 +321,10 @@ namespace Types
     public interface IAttributeValueBase { }
     public interface IAttrVariableType { }
 
-    /// <summary>
-    /// a device parameter's value as the driver's cache holds it: its bytes as the device
-    /// transfers them
-    /// </summary>
-    public interface IParamValue : IAttributeValueBase
+    public interface IParamValueString : DeviceDriver.Types.IParamValue
     {
-        ValueType GetValueAnyType();
-        byte[] GetValueBytes();
-        void SetValueBytes(byte[] bytes, ref int pos);
+        string GetValue();
     }
-    public interface IParamValueString : IParamValue { }
     public interface IParamValueStringBit : IParamValueString { }
     public interface IParamValueStringOctet : IParamValueString { }
     public interface IAttrValueSingleValueBase : IAttributeValueBase

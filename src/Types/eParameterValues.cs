@@ -2,6 +2,29 @@ using Types;
 
 namespace DeviceDriver.Types
 {
+    /// <summary>
+    /// a device parameter's value as the driver's cache holds it: its bytes as the device
+    /// transfers them
+    /// </summary>
+    public interface IParamValue : IAttributeValueBase
+    {
+        System.ValueType GetValueAnyType();
+        string GetValueString();
+        byte[] GetValueBytes();
+        void SetValueBytes(byte[] bytes, ref int pos);
+    }
+
+    /// <summary>
+    /// the kinds of the attributes of a top level object (CAttributeIdTable.GetTLOAttributeId)
+    /// </summary>
+    public enum error
+    {
+        eFID_VALUE = 1,
+        eFID_METHOD = 2,
+        // the enumeration of a variable, which the unit relations look their units up in
+        eFID_ENUM = 8,
+    }
+
     // named values of device parameters, as the rules compare them
 
     internal enum eDTMDownloadActive { Yes = 1 }
