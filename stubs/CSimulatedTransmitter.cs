@@ -107,6 +107,16 @@ namespace SDKFFPROTOCOLLib
             }
         }
 
+        /// <summary>
+        /// a description per element, "index.subindex type", in the order of the dictionary
+        /// </summary>
+        public string[] ObjectDescriptions()
+        {
+            var keys = new List<Tuple<uint, uint>>(m_Types.Keys);
+            keys.Sort();
+            return keys.ConvertAll(k => k.Item1 + "." + k.Item2 + " " + m_Types[k]).ToArray();
+        }
+
         private static ushort Unit(byte[] data)
         {
             return (ushort)(data[0] << 8 | data[1]);

@@ -99,6 +99,22 @@ namespace SDKFFPROTOCOLLib
                 SetError(request, ErrorCodeObjectAccessDenied);
         }
 
+        /// <summary>
+        /// answers with the next NumObjectDescriptions descriptions of the device's objects, from
+        /// the first (StartFlag) or from Index on; MoreFollows tells whether more are left
+        /// </summary>
+        public void GetOD(ISDKFFFmsGetOdRequest request)
+        {
+            System.Threading.Thread.Sleep(ResponseTime);
+            string[] all = m_Device.ObjectDescriptions();
+            int first = request.StartFlag ? 0 : (int)request.Index;
+            int count = Math.Max(0, Math.Min((int)request.NumObjectDescriptions, all.Length - first));
+            string[] reply = new string[count];
+            Array.Copy(all, first, reply, 0, count);
+            request.ReplyData = reply;
+            request.MoreFollows = first + count < all.Length;
+        }
+
         private static void SetError(ISDKFFFmsServiceError error, uint code)
         {
             error.ErrorClass = ErrorClassAccess;

@@ -226,6 +226,30 @@ namespace DeviceDriver.Tests
             Assert.Equal(eMethodExecStatus.OK, status);
         }
 
+        private const eAttributeIdx IdentCheckResult = eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr;
+
+        [Fact]
+        public void GetODPassesTheDriversDevice()
+        {
+            Observe(IdentCheckResult, eOnOfflineIdx.offline);
+            Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.TriggerGetOD(done)));
+            // 1: identified
+            Await(IdentCheckResult, "1", eOnOfflineIdx.offline);
+        }
+
+        [Fact]
+        public void GetODReportsAnotherDeviceType()
+        {
+            m_Device.Change(1011, 0, "4122");
+            Observe(IdentCheckResult, eOnOfflineIdx.offline);
+            Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.TriggerGetOD(done)));
+            // 3: another device type
+            Await(IdentCheckResult, "3", eOnOfflineIdx.offline);
+            string message;
+            Assert.True(Messages.TryTake(out message, TimeSpan.FromSeconds(1)));
+            Assert.Contains("GetOD read", message);
+        }
+
         [Fact]
         public void HandlingFollowsTheDevice()
         {

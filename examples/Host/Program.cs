@@ -63,7 +63,13 @@ namespace Host
                 if (prompt.Length > 0) Print("method: " + prompt + "  (answer: ack | abort)");
             };
             driver.AttributeComputation.StartObserve(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL23___DDC__MethodGUI_Prompt__ParamValueAttr, eOnOfflineIdx.offline, dialog);
-            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, method <attribute> offline|online, ack, abort, quit");
+            // the outcome of a GetOD: its result and message, and the result of the identity check
+            tObserverCallBack getod = (value, attrflags, paramflags, attr, status) =>
+                Print(((eAttributeIdx)attr).ToString().Replace("attrIdx___DDC_addons_0_", "") + ": " + ((IParamValue)value).GetValueString());
+            foreach (eAttributeIdx attr in new[] { eAttributeIdx.attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult__ParamValueAttr,
+                eAttributeIdx.attrIdx___DDC_addons_0_LOCAL39___DDC__GetODMessage__ParamValueAttr, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr })
+                driver.AttributeComputation.StartObserve(attr, eOnOfflineIdx.offline, getod);
+            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, getod, method <attribute> offline|online, ack, abort, quit");
             tObserverCallBack observer = Observer;
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -90,6 +96,9 @@ namespace Host
                             break;
                         case "refresh":
                             driver.AttributeComputation.RefreshDataset(Dataset(w[1]), status => Print("refresh " + w[1] + ": " + status));
+                            break;
+                        case "getod":
+                            driver.AttributeComputation.TriggerGetOD(status => Print("getod: " + status));
                             break;
                         case "method":
                             driver.AttributeComputation.TriggerMethodExecute(Attribute(w[1]), Dataset(w[2]), true, true, status => Print("method " + w[1] + ": " + status));

@@ -190,6 +190,7 @@ namespace DeviceDriver.AttributeIdTable
             { 172 << 8 | (int)error.eFID_METHOD, eAttributeIdx.attrIdx_DTMObjects_0_METHOD22_OfflineMappingOpModeToPvType_cil_method_definition_attr },
             { 173 << 8 | (int)error.eFID_METHOD, eAttributeIdx.attrIdx_DTMObjects_0_METHOD23_OfflineMappingPvTypeToOpMode_cil_method_definition_attr },
             { 176 << 8 | (int)error.eFID_METHOD, eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr },
+            { 1738 << 8 | (int)error.eFID_ENUM, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumerated },
             { 894 << 8 | (int)error.eFID_ENUM, eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated },
             { 898 << 8 | (int)error.eFID_ENUM, eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_enumerated },
             { 1001 << 8 | (int)error.eFID_ENUM, eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_enumerated },

@@ -1648,6 +1648,7 @@ else
             { 
              __ddc__isident = __ddc__default; 
             }
+          else
             __ddc__isident = __ddc__ident;
          }
      }

@@ -65,7 +65,12 @@ namespace DeviceDriver.DeviceInteraction
                     m_Values[ds][p] = (IParamValue)Activator.CreateInstance(CParameterTable.Parameters[p].ValueClass, true);
             }
             for (int p = 0; p < CParameterTable.Parameters.Length; p++)
+            {
+                // a parameter of both data sets has one value
+                if ((CParameterTable.Parameters[p].Flags & tParamFlags.parflg_GlobalDependend) != 0)
+                    m_Values[(int)eOnOfflineIdx.online][p] = m_Values[(int)eOnOfflineIdx.offline][p];
                 m_DeviceImage[p] = m_Values[(int)eOnOfflineIdx.online][p].GetValueBytes();
+            }
             // no value is available until the data sets are started
             for (int p = 0; p < CParameterTable.Parameters.Length; p++)
                 m_ParamFlags[p] = CParameterTable.Parameters[p].Flags | tParamFlags.parflg_DisableInOnline | tParamFlags.parflg_DisableInOffline;
@@ -264,6 +269,15 @@ namespace DeviceDriver.DeviceInteraction
         {
             uint refresh = RefreshTime;
             return refresh != 0 && (DateTime.Now - m_LastRead[(int)idx]).TotalMilliseconds > refresh;
+        }
+
+        /// <summary>
+        /// reads a part of the device's object dictionary
+        /// </summary>
+        internal void GetOD(CSDKFFmsGetODRequest request)
+        {
+            request.VfdHandle = m_VfdHandle;
+            m_Service.GetOD(request);
         }
 
         internal eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx idx)
