@@ -250,6 +250,40 @@ namespace DeviceDriver.Tests
             Assert.Contains("GetOD read", message);
         }
 
+        private eChangeScopeStatus Scope(Action<tChangeScopeCallback> request)
+        {
+            var done = new BlockingCollection<eChangeScopeStatus>();
+            request(status => done.Add(status));
+            eChangeScopeStatus result;
+            if (!done.TryTake(out result, TimeSpan.FromSeconds(30))) throw new TimeoutException("no answer");
+            return result;
+        }
+
+        [Fact]
+        public void ExitScopeRunsThePostEditActions()
+        {
+            // SCALE_IN.UNIT bar in pressure mode: the actions of OPERATING_MODE carry it to SCALE_OUT.UNITS_INDEX and PRIMARY_VALUE_RANGE.UNITS_INDEX
+            Assert.Equal(eMethodExecStatus.OK, SetValue(PressureUnit, eOnOfflineIdx.offline, 1137));
+            Assert.Equal(eChangeScopeStatus.SUCCEED, Scope(done => m_Driver.AttributeComputation.ExitScope(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM42_OPERATING_MODE__ParamValueAttr, eOnOfflineIdx.offline, false, done)));
+            Observe(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_E_SCALE_OUT_UNITS_INDEX__ParamValueAttr, eOnOfflineIdx.offline);
+            Observe(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM15_PRIMARY_VALUE_RANGE3_E_PRIMARY_VALUE_RANGE_UNITS_INDEX__ParamValueAttr, eOnOfflineIdx.offline);
+            Await(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_E_SCALE_OUT_UNITS_INDEX__ParamValueAttr, "1137", eOnOfflineIdx.offline);
+            Await(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM15_PRIMARY_VALUE_RANGE3_E_PRIMARY_VALUE_RANGE_UNITS_INDEX__ParamValueAttr, "1137", eOnOfflineIdx.offline);
+        }
+
+        [Fact]
+        public void EnterScopeFailsWithAFailingAction()
+        {
+            // the download menu (TLO 1742) checks the DIP switches, which are not set for a download
+            Assert.Equal(eChangeScopeStatus.FAILED, Scope(done => m_Driver.AttributeComputation.EnterScope(1742, eOnOfflineIdx.online, false, done)));
+        }
+
+        [Fact]
+        public void EnterScopeWithoutActionsSucceeds()
+        {
+            Assert.Equal(eChangeScopeStatus.SUCCEED, Scope(done => m_Driver.AttributeComputation.EnterScope(FinalPressure, eOnOfflineIdx.offline, false, done)));
+        }
+
         [Fact]
         public void HandlingFollowsTheDevice()
         {

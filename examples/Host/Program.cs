@@ -69,7 +69,7 @@ namespace Host
             foreach (eAttributeIdx attr in new[] { eAttributeIdx.attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult__ParamValueAttr,
                 eAttributeIdx.attrIdx___DDC_addons_0_LOCAL39___DDC__GetODMessage__ParamValueAttr, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult__ParamValueAttr })
                 driver.AttributeComputation.StartObserve(attr, eOnOfflineIdx.offline, getod);
-            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, getod, method <attribute> offline|online, ack, abort, quit");
+            Print("driver started; commands: observe|stop <attribute> offline|online, set <attribute> offline|online <value>, copy offline online|online offline, refresh offline|online, getod, method <attribute> offline|online, ack, abort, enter|exit <attribute>|<TLO id> offline|online, quit");
             tObserverCallBack observer = Observer;
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -108,6 +108,19 @@ namespace Host
                             break;
                         case "abort":
                             driver.AttributeComputation.SetValue(eAttributeIdx.attrIdx___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum__ParamValueAttr, eOnOfflineIdx.offline, ButtonActivated, null);
+                            break;
+                        case "enter":
+                        case "exit":
+                            string scope = w[0] + " " + w[1];
+                            tChangeScopeCallback answer = status => Print(scope + ": " + status);
+                            short tloId;
+                            if (short.TryParse(w[1], out tloId))
+                            {
+                                if (w[0] == "enter") driver.AttributeComputation.EnterScope(tloId, Dataset(w[2]), true, answer);
+                                else driver.AttributeComputation.ExitScope(tloId, Dataset(w[2]), true, answer);
+                            }
+                            else if (w[0] == "enter") driver.AttributeComputation.EnterScope(Attribute(w[1]), Dataset(w[2]), true, answer);
+                            else driver.AttributeComputation.ExitScope(Attribute(w[1]), Dataset(w[2]), true, answer);
                             break;
                         case "quit":
                             driver.Stop();

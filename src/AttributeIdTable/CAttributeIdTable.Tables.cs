@@ -92,6 +92,9 @@ namespace DeviceDriver.AttributeIdTable
         /// </summary>
         private static readonly Dictionary<Int16, eTLOKind> TLOKinds = new Dictionary<Int16, eTLOKind>
         {
+            // the download and upload menus of the add-ons, whose actions frame a download and an upload
+            { 1742, eTLOKind.eTLOKindDomain },
+            { 1743, eTLOKind.eTLOKindDomain },
         };
 
         /// <summary>
@@ -99,6 +102,9 @@ namespace DeviceDriver.AttributeIdTable
         /// </summary>
         private static readonly Dictionary<int, eAttributeIdx> TLOAttributes = new Dictionary<int, eAttributeIdx>
         {
+            { 1742 << 8 | (int)eMetaMethodKind.eMetaMethod_ENTER_SCOPE2_CONSTRUCT_ONLINE, eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr },
+            { 1742 << 8 | (int)eMetaMethodKind.eMetaMethod_EXIT_SCOPE2_CONSTRUCT_ONLINE, eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_post_edit_actions_attr },
+            { 1743 << 8 | (int)eMetaMethodKind.eMetaMethod_ENTER_SCOPE2_CONSTRUCT_ONLINE, eAttributeIdx.attrIdx___DDC_addons_0_MENU3___DDC__upload_menu_cil_pre_edit_actions_attr },
             { 449 << 8 | (int)error.eFID_VALUE, eAttributeIdx.attrIdx___resource_block_2_0_PARAM4_ALERT_KEY__ParamValueAttr },
             { 472 << 8 | (int)error.eFID_VALUE, eAttributeIdx.attrIdx___resource_block_2_0_PARAM10_MANUFAC_ID__ParamValueAttr },
             { 473 << 8 | (int)error.eFID_VALUE, eAttributeIdx.attrIdx___resource_block_2_0_PARAM11_DEV_TYPE__ParamValueAttr },

@@ -640,6 +640,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM29_SECONDARY_VALUE2_VALUE, typeof(CAttrValueReal4), 11, 29, 2, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM30_SECONDARY_VALUE_UNIT, typeof(CAttrValueEnum2), 11, 30, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM31_DEVICE_DIALOG, typeof(CAttrValueEnum1), 11, 31, 0, 0);
+            P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM32_S_W_LOCK, typeof(CAttrValueUnsignedInteger2), 11, 32, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM33_STATUS_LOCKING, typeof(CAttrValueEnum1), 11, 33, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM34_SWITCH_STATUS_LIST, typeof(CAttrValueEnum1), 11, 34, 0, 0);
             P(eParamIdx.idxParam___pressure_cal_basic_0_PARAM35_SCALE_IN1_E_PRESSURE_UPPER_RANGE_VALUE, typeof(CAttrValueReal4), 11, 35, 1, 0);
@@ -774,6 +775,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM8_BLOCK_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 12, 8, 4, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM9_TRANSDUCER_TYPE, typeof(CAttrValueEnum1), 12, 9, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM10_DEVICE_DIALOG, typeof(CAttrValueEnum1), 12, 10, 0, 0);
+            P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM11_S_W_LOCK, typeof(CAttrValueUnsignedInteger2), 12, 11, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM12_STATUS_LOCKING, typeof(CAttrValueEnum1), 12, 12, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM13_AUTOMATIC_MAIN_LINE_FORMAT, typeof(CAttrValueEnum1), 12, 13, 0, 0);
             P(eParamIdx.idxParam_Display_Transducer_Block_0_PARAM14_DISPLAY_LANGUAGE, typeof(CAttrValueEnum1), 12, 14, 0, 0);
@@ -799,6 +801,7 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM8_BLOCK_ALM4_SUB_CODE, typeof(CAttrValueEnum1), 13, 8, 4, tParamFlags.isReadOnly);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM9_TRANSDUCER_TYPE, typeof(CAttrValueEnum1), 13, 9, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM10_DEVICE_DIALOG, typeof(CAttrValueEnum1), 13, 10, 0, 0);
+            P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_S_W_LOCK, typeof(CAttrValueUnsignedInteger2), 13, 11, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM12_STATUS_LOCKING, typeof(CAttrValueEnum1), 13, 12, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM13_SWITCH_STATUS_LIST, typeof(CAttrValueEnum1), 13, 13, 0, 0);
             P(eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM14_SIMULATION_MODE, typeof(CAttrValueEnum1), 13, 14, 0, 0);
@@ -881,5 +884,30 @@ namespace DeviceDriver.DeviceInteraction
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, typeof(CAttrValueEnum1), -1, 38, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent | tParamFlags.parflg_GlobalDependend);
             P(eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GetODMessage, typeof(CParamValueString), -1, 39, 0, CAttributeComputation.tParamFlags_noDeviceCommAllowed | tParamFlags.doesNotPersistent | tParamFlags.parflg_GlobalDependend);
         }
+
+        /// <summary>
+        /// the post-edit actions attribute of each parameter that has one
+        /// </summary>
+        internal static readonly System.Collections.Generic.Dictionary<eParamIdx, eAttributeIdx> PostEditActions = new System.Collections.Generic.Dictionary<eParamIdx, eAttributeIdx>
+        {
+            { eParamIdx.idxParam___resource_block_2_0_PARAM43_S_W_LOCK, eAttributeIdx.attrIdx___resource_block_2_0_PARAM43_S_W_LOCK_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM13_PRIMARY_VALUE_TYPE_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM19_CAL_UNIT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM19_CAL_UNIT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM21_SENSOR_RANGE3_E_PRESSURE_1_UNIT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM21_SENSOR_RANGE3_E_PRESSURE_1_UNIT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM30_SECONDARY_VALUE_UNIT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM30_SECONDARY_VALUE_UNIT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM32_S_W_LOCK, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM32_S_W_LOCK_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM35_SCALE_IN3_E_PRESSURE_1_UNIT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM35_SCALE_IN3_E_PRESSURE_1_UNIT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM36_SCALE_OUT3_E_SCALE_OUT_UNITS_INDEX, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM36_SCALE_OUT3_E_SCALE_OUT_UNITS_INDEX_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM42_OPERATING_MODE_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM43_LEVEL_ADJUSTMENT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM43_LEVEL_ADJUSTMENT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM47_AFTER_LINEARIZATION_UNIT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM47_AFTER_LINEARIZATION_UNIT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM90_HEIGHT_UNIT_EASY, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM90_HEIGHT_UNIT_EASY_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM91_OUT_UNIT_EASY, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM91_OUT_UNIT_EASY_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam___pressure_cal_basic_0_PARAM113_TEMPERATURE_UNIT, eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM113_TEMPERATURE_UNIT_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam_Display_Transducer_Block_0_PARAM11_S_W_LOCK, eAttributeIdx.attrIdx_Display_Transducer_Block_0_PARAM11_S_W_LOCK_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam_Display_Transducer_Block_0_PARAM21_OPERATING_MODE, eAttributeIdx.attrIdx_Display_Transducer_Block_0_PARAM21_OPERATING_MODE_cil_post_edit_actions_attr },
+            { eParamIdx.idxParam_Diagnostic_Transducer_Block_0_PARAM11_S_W_LOCK, eAttributeIdx.attrIdx_Diagnostic_Transducer_Block_0_PARAM11_S_W_LOCK_cil_post_edit_actions_attr },
+        };
     }
 }

@@ -280,14 +280,21 @@ namespace DeviceDriver.DeviceInteraction
             m_Service.GetOD(request);
         }
 
+        /// <summary>
+        /// the actions to run before the parameter is edited; no parameter of this device has any
+        /// </summary>
         internal eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx idx)
         {
-            throw new NotImplementedException();
+            return eAttributeIdx.noAttribute;
         }
 
+        /// <summary>
+        /// the actions to run after the parameter was edited, noAttribute where there are none
+        /// </summary>
         internal eAttributeIdx DevParameterGetPostEditActionsIdx(eParamIdx idx)
         {
-            throw new NotImplementedException();
+            eAttributeIdx actions;
+            return CParameterTable.PostEditActions.TryGetValue(idx, out actions) ? actions : eAttributeIdx.noAttribute;
         }
 
         internal void TraceOut_ParamFlags(tParamFlags flags, eOnOfflineIdx dataset, ref StringBuilder line)
