@@ -1966,11 +1966,11 @@ if ( __ddc__isident != __ddc__ident )
       {
          public readonly global::Types.tObserverCallBack ObserverCallback;
          private readonly System.Collections.Queue _receivedCallbacks;
-         private readonly System.Threading.AutoResetEvent _ReceivedEvent;
+         private readonly System.Threading.Semaphore _ReceivedEvent;
          public ObserverCallbackReceiver()
          {
             ObserverCallback = new global::Types.tObserverCallBack(myCallBackMethod);
-            _ReceivedEvent = new System.Threading.AutoResetEvent(false);
+            _ReceivedEvent = new System.Threading.Semaphore(0, int.MaxValue);
             _receivedCallbacks = new System.Collections.Queue();
          }
          public void WaitGetReceivedData(out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags, out int Attr, out global::Types.eOnOfflineIdx Status)
@@ -2024,7 +2024,7 @@ if ( __ddc__isident != __ddc__ident )
                _receivedCallbacks.Enqueue(Attr);
                _receivedCallbacks.Enqueue(Status);
             }
-            _ReceivedEvent.Set();
+            _ReceivedEvent.Release();
          }
       }
       #endregion

@@ -119,7 +119,7 @@ namespace DeviceDriver.DeviceInteraction
             lock (m_ParamFlags)
             {
                 old = m_ParamFlags[(int)idx];
-                if (set == ((old & flags) == flags)) return;
+                if (set ? (old & flags) == flags : (old & flags) == 0) return;
                 m_ParamFlags[(int)idx] = set ? old | flags : old & ~flags;
             }
             AttributeComputationProdCons.StatusFlagsUpdate(idx, dataset, old, flags, set);
