@@ -70,10 +70,9 @@ namespace DeviceDriver.DeviceInteraction
                 if ((CParameterTable.Parameters[p].Flags & tParamFlags.parflg_GlobalDependend) != 0)
                     m_Values[(int)eOnOfflineIdx.online][p] = m_Values[(int)eOnOfflineIdx.offline][p];
                 m_DeviceImage[p] = m_Values[(int)eOnOfflineIdx.online][p].GetValueBytes();
-            }
-            // no value is available until the data sets are started
-            for (int p = 0; p < CParameterTable.Parameters.Length; p++)
+                // no value is available until the data sets are started
                 m_ParamFlags[p] = CParameterTable.Parameters[p].Flags | tParamFlags.parflg_DisableInOnline | tParamFlags.parflg_DisableInOffline;
+            }
         }
 
         private static bool IsLocal(eParamIdx idx)
