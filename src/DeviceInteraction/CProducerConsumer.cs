@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -235,7 +236,7 @@ namespace DeviceDriver.DeviceInteraction
         {
             if (dataset != eOnOfflineIdx.online || IsLocal(idx) || (DevParameterGetFlags(idx) & tParamFlags.isReadOnly) != 0) return;
             byte[] bytes = m_Values[(int)dataset][(int)idx].GetValueBytes();
-            if (!Equal(bytes, m_DeviceImage[(int)idx]))
+            if (!bytes.SequenceEqual(m_DeviceImage[(int)idx]))
                 Enqueue(idx, bytes);
         }
 
@@ -331,14 +332,6 @@ namespace DeviceDriver.DeviceInteraction
         internal void EmitError(string text)
         {
             log.Error(text);
-        }
-
-        private static bool Equal(byte[] a, byte[] b)
-        {
-            if (a.Length != b.Length) return false;
-            for (int i = 0; i < a.Length; i++)
-                if (a[i] != b[i]) return false;
-            return true;
         }
 
         #region communication thread
