@@ -282,6 +282,8 @@ namespace DeviceDriver.Tests
         public void EnterScopeWithoutActionsSucceeds()
         {
             Assert.Equal(eChangeScopeStatus.SUCCEED, Scope(done => m_Driver.AttributeComputation.EnterScope(FinalPressure, eOnOfflineIdx.offline, false, done)));
+            // an attribute that is no parameter value has no scope
+            Assert.Equal(eChangeScopeStatus.FAILED, Scope(done => m_Driver.AttributeComputation.ExitScope(Strategy, eOnOfflineIdx.offline, false, done)));
         }
 
         [Fact]

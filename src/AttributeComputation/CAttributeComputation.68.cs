@@ -548,7 +548,7 @@ namespace DeviceDriver.AttributeComputation
 					m_ActionsComputation.EnqueueActionsForComputing(codingIdx, OnOffl, allowLockGUI, callback);
 				else if (callback != null)
 					callback(eChangeScopeStatus.SUCCEED);
-			}
+			} else if (callback != null) callback(eChangeScopeStatus.FAILED);
 		}
 		protected void ExitScope(short TLOId, eOnOfflineIdx OnOffl, bool allowLockGUI, tChangeScopeCallback callback)
 		{
