@@ -189,6 +189,8 @@ namespace DeviceDriver.DeviceInteraction
             {
                 int pos = 0;
                 current.SetValueBytes(bytes, ref pos);
+                // an offline value edited after an upload is no longer the device's
+                if (dataset == eOnOfflineIdx.offline) DevParameterDelFlags(idx, tParamFlags.commOnFetching);
                 DevParameterValueUpdate(idx, dataset);
                 callback?.Invoke(eMethodExecStatus.OK);
             }
@@ -384,9 +386,7 @@ namespace DeviceDriver.DeviceInteraction
         {
             tParameter_const p = CParameterTable.Parameters[(int)idx];
             var error = new CSDKFFFmsServiceError();
-            DevParameterSetFlags(idx, tParamFlags.commOnFetching);
             byte[] data = m_Service.ReadSubIndex(m_VfdHandle, CParameterTable.ODIndex(idx), p.SubIndex, error);
-            DevParameterDelFlags(idx, tParamFlags.commOnFetching);
             if (error.ErrorClass != 0)
                 log.Error("reading " + idx + " failed: " + error.ErrorClass + "/" + error.ErrorCode);
             else
