@@ -158,14 +158,14 @@ namespace DeviceDriver.Tests
         [Fact]
         public void ValueEditedOfflineAfterAnUploadIsDownloaded()
         {
-            var statusLocking = eAttributeIdx.attrIdx___resource_block_2_0_PARAM44_STATUS_LOCKING__ParamValueAttr;
-            m_Device.Change(1044, 0, "1");
-            Observe(statusLocking, eOnOfflineIdx.online);
-            Await(statusLocking, "1");
+            var alertKey = eAttributeIdx.attrIdx___resource_block_2_0_PARAM4_ALERT_KEY__ParamValueAttr;
+            m_Device.Change(1004, 0, "5");
+            Observe(alertKey, eOnOfflineIdx.online);
+            Await(alertKey, "5");
             Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.online, eOnOfflineIdx.offline, done)));
-            Assert.Equal(eMethodExecStatus.OK, SetValue(statusLocking, eOnOfflineIdx.offline, 3));
+            Assert.Equal(eMethodExecStatus.OK, SetValue(alertKey, eOnOfflineIdx.offline, 7));
             Assert.Equal(eMethodExecStatus.OK, Run(done => m_Driver.AttributeComputation.CopyDataset(eOnOfflineIdx.offline, eOnOfflineIdx.online, done)));
-            Assert.Equal(new byte[] { 3 }, m_Device.Read(1044, 0));
+            Assert.Equal(new byte[] { 7 }, m_Device.Read(1004, 0));
         }
 
         [Fact]
