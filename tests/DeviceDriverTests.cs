@@ -14,6 +14,7 @@ namespace DeviceDriver.Tests
     public class DeviceDriverTests : IFrameApplication, IDisposable
     {
         private readonly CSimulatedTransmitter m_Device = new CSimulatedTransmitter("transmitter.dat");
+        private readonly CSDKFFFmsService m_Service;
         private readonly CDeviceDriver m_Driver;
         // each value an observer is told, per attribute and data set, as text: a single value, or the valid items of a list
         private readonly ConcurrentDictionary<Tuple<eAttributeIdx, eOnOfflineIdx>, BlockingCollection<string>> m_Reports = new ConcurrentDictionary<Tuple<eAttributeIdx, eOnOfflineIdx>, BlockingCollection<string>>();
@@ -26,7 +27,8 @@ namespace DeviceDriver.Tests
 
         public DeviceDriverTests()
         {
-            m_Driver = new CDeviceDriver("Test", this, new CSDKFFFmsService(m_Device));
+            m_Service = new CSDKFFFmsService(m_Device);
+            m_Driver = new CDeviceDriver("Test", this, m_Service);
             m_Driver.Start();
         }
 
@@ -199,14 +201,22 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
-        public void EnsureServiceCodeIsSetAbortsWithItsMessage()
+        public void EnsureServiceCodeIsSetAbortsWithItsMessageEachTime()
         {
+            // a device that answers at once: the method's read still sees the transfer running
+            m_Service.ResponseTime = 0;
             // DOWNLOAD_OVERWRITE_SELECTION 2 needs STATUS_LOCKING 4
             m_Device.Change(1048, 0, "2");
-            Assert.Equal(eMethodExecStatus.FAILED, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_EnsureServiceCodeIsSet_cil_method_definition_attr, eOnOfflineIdx.online));
-            string message;
-            Assert.True(Messages.TryTake(out message, TimeSpan.FromSeconds(1)));
-            Assert.StartsWith("Download aborted. The device must be in serviceunlock mode", message);
+            for (int run = 0; run < 2; run++)
+            {
+                DateTime start = DateTime.Now;
+                Assert.Equal(eMethodExecStatus.FAILED, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_EnsureServiceCodeIsSet_cil_method_definition_attr, eOnOfflineIdx.online));
+                // a read that misses the running state waits out its ten seconds
+                Assert.True(DateTime.Now - start < TimeSpan.FromSeconds(5), "run " + run + " took " + (DateTime.Now - start));
+                string message;
+                Assert.True(Messages.TryTake(out message, TimeSpan.FromSeconds(1)));
+                Assert.StartsWith("Download aborted. The device must be in serviceunlock mode", message);
+            }
         }
 
         [Fact]

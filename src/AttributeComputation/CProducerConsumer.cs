@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Threading;
 using DeviceDriver.Types;
 using Types;
@@ -30,6 +32,9 @@ namespace DeviceDriver.AttributeComputation
 		private readonly Queue m_RefreshDatasetQueue = new Queue();
 		private Queue[] AllQueues => new Queue[] { m_TriggerGetODQueue, m_StartStopObserveQueue, m_SetValueQueue, m_TriggerMethodExecuteQueue,
 			m_UpdateFromDeviceInteractionQueue, m_EnterExitScopeQueue, m_CopyDatasetQueue, m_RefreshDatasetQueue };
+
+		// what runs once the observers have been told of the updates queued before it
+		private readonly List<Action> m_AfterObserversInformed = new List<Action>();
 
 		/// <summary>
 		/// the queue the compute thread works on; evDefault while it waits or computes attributes
@@ -154,6 +159,20 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary>
+		/// runs the action on the compute thread once the observers have been told of each update
+		/// queued before it
+		/// </summary>
+		internal void AfterObserversInformed(Action action)
+		{
+			Produce(m_UpdateFromDeviceInteractionQueue, UpdateFromDeviceInteractionEvent, action);
+		}
+
+		internal bool IsComputeThread
+		{
+			get { return m_ComputeThread.IsMyThread(Thread.CurrentThread); }
+		}
+
+		/// <summary>
 		/// queues the check after a copy offline -> online and returns the compute thread's cycle
 		/// count; the check has run once the thread has gone past it
 		/// </summary>
@@ -201,10 +220,19 @@ namespace DeviceDriver.AttributeComputation
 
 		internal void Consume_UpdateFromDeviceInteraction()
 		{
+			// this cycle began with the computation that informed the observers of the earlier updates
+			foreach (Action action in m_AfterObserversInformed) action();
+			m_AfterObserversInformed.Clear();
 			object[] r;
 			while ((r = Next(m_UpdateFromDeviceInteractionQueue, CComputeThread.eventArrayIdx.evUpdateFromDeviceInteraction)) != null)
 			{
-				if (r.Length == 2)
+				if (r.Length == 1)
+				{
+					// the updates before it are queued for computation, which starts the next cycle
+					m_AfterObserversInformed.Add((Action)r[0]);
+					m_ComputeThread.SignalComputeThread();
+				}
+				else if (r.Length == 2)
 					base.ValueUpdate((eParamIdx)r[0], (eOnOfflineIdx)r[1]);
 				else
 					base.StatusFlagsUpdate((eParamIdx)r[0], (eOnOfflineIdx)r[1], (tParamFlags)r[2], (tParamFlags)r[3], (bool)r[4]);

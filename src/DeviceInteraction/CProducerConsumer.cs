@@ -48,8 +48,12 @@ namespace DeviceDriver.DeviceInteraction
         // the error code of each parameter's last transfer, 0 after a success
         private readonly uint[] m_ResponseCode = new uint[CParameterTable.Parameters.Length];
 
-        // the jobs of the communication thread in their order: a read (no data) or a write of the data
-        private readonly Queue<Tuple<eParamIdx, byte[], tSetValueCallBack>> m_Jobs = new Queue<Tuple<eParamIdx, byte[], tSetValueCallBack>>();
+        // the jobs of the communication thread in their order: a read (no data) or a write of the data,
+        // each with its number
+        private readonly Queue<Tuple<eParamIdx, byte[], tSetValueCallBack, long>> m_Jobs = new Queue<Tuple<eParamIdx, byte[], tSetValueCallBack, long>>();
+        private long m_JobNumber;
+        // the last job whose running state the attribute computation has passed on to the observers
+        private long m_PassedOn;
         private readonly AutoResetEvent m_CommEvent = new AutoResetEvent(false);
         private Thread m_CommThread;
         private volatile bool m_Stop;
@@ -101,6 +105,7 @@ namespace DeviceDriver.DeviceInteraction
         internal void Stop()
         {
             m_Stop = true;
+            lock (m_Jobs) Monitor.PulseAll(m_Jobs);
             m_CommEvent.Set();
             m_CommThread.Join();
         }
@@ -206,8 +211,25 @@ namespace DeviceDriver.DeviceInteraction
         {
             ChangeFlags(idx, eOnOfflineIdx.online, tParamFlags.eParamFlags_CommValid | tParamFlags.eParamFlags_CommError, false);
             ChangeFlags(idx, eOnOfflineIdx.online, tParamFlags.eParamFlags_CommRunning, true);
-            lock (m_Jobs) m_Jobs.Enqueue(Tuple.Create(idx, data, callback));
+            lock (m_Jobs)
+            {
+                long number = ++m_JobNumber;
+                m_Jobs.Enqueue(Tuple.Create(idx, data, callback, number));
+                AttributeComputationProdCons.AfterObserversInformed(() => PassedOn(number));
+            }
             m_CommEvent.Set();
+        }
+
+        /// <summary>
+        /// the observers have been told of the running state of the jobs up to number
+        /// </summary>
+        private void PassedOn(long number)
+        {
+            lock (m_Jobs)
+            {
+                m_PassedOn = Math.Max(m_PassedOn, number);
+                Monitor.PulseAll(m_Jobs);
+            }
         }
 
         /// <summary>
@@ -254,7 +276,12 @@ namespace DeviceDriver.DeviceInteraction
         {
             get
             {
-                lock (m_Jobs) return m_Jobs.Count == 0 && !m_Busy;
+                lock (m_Jobs)
+                {
+                    // the compute thread waits here for the jobs and passes nothing on meanwhile
+                    if (AttributeComputationProdCons.IsComputeThread) PassedOn(m_JobNumber);
+                    return m_Jobs.Count == 0 && !m_Busy;
+                }
             }
         }
 
@@ -350,12 +377,14 @@ namespace DeviceDriver.DeviceInteraction
                             Enqueue((eParamIdx)p, null);
                 while (!m_Stop)
                 {
-                    Tuple<eParamIdx, byte[], tSetValueCallBack> job;
+                    Tuple<eParamIdx, byte[], tSetValueCallBack, long> job;
                     lock (m_Jobs)
                     {
                         if (m_Jobs.Count == 0) break;
                         job = m_Jobs.Dequeue();
                         m_Busy = true;
+                        // the observers see the job running before its result replaces that
+                        while (m_PassedOn < job.Item4 && !m_Stop) Monitor.Wait(m_Jobs);
                     }
                     try
                     {
