@@ -85,6 +85,8 @@ namespace DeviceDriver.AttributeComputation
 			uint numQueued = 0;
 			for(eOnOfflineIdx i=eOnOfflineIdx.offline; i<eOnOfflineIdx.numOfflineIdx; i++)
 			{
+				if(AttributeComputeListStart[(int)i] != eAttributeIdx.noAttribute)
+					numQueued++;
 				for(int j=0; j<7775; j++)
 				{
 					if(AttributeComputeListQueue[(int)i][j] != eAttributeIdx.noAttribute)
