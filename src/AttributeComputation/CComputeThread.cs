@@ -81,24 +81,30 @@ namespace DeviceDriver.AttributeComputation
 								}
 
 								m_ComputationQueue.QueueLock();
-								for(eOnOfflineIdx i=eOnOfflineIdx.offline; i<eOnOfflineIdx.numOfflineIdx; i++)
+								try
 								{
-									eAttributeIdx attr;
-									attr = m_ComputationQueue.DestructiveGetFirst(i);
-									while(attr >= 0)
+									for(eOnOfflineIdx i=eOnOfflineIdx.offline; i<eOnOfflineIdx.numOfflineIdx; i++)
 									{
-										tStartCompute pStartCompute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
-										if(pStartCompute != null)
-											pStartCompute(m_AttributeComputation, attr, i);
-										else
-											log.Error("About to call Attribute-Compute -- but ComputeMethod is not set:  " + attr);
+										eAttributeIdx attr;
+										attr = m_ComputationQueue.DestructiveGetFirst(i);
+										while(attr >= 0)
+										{
+											tStartCompute pStartCompute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
+											if(pStartCompute != null)
+												pStartCompute(m_AttributeComputation, attr, i);
+											else
+												log.Error("About to call Attribute-Compute -- but ComputeMethod is not set:  " + attr);
 
-                                        m_AttributeComputation.EmitAttributeStatus(attr, i, "post-compute ");
+											m_AttributeComputation.EmitAttributeStatus(attr, i, "post-compute ");
 
-										attr = m_ComputationQueue.DestructiveGetNext(attr, i);
+											attr = m_ComputationQueue.DestructiveGetNext(attr, i);
+										}
 									}
 								}
-								m_ComputationQueue.QueueUnlock();
+								finally
+								{
+									m_ComputationQueue.QueueUnlock();
+								}
 
 								goto case eventArrayIdx.evTriggerGetOD;//fall.through
 					
