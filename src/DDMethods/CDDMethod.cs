@@ -585,9 +585,9 @@ namespace DeviceDriver.DDMethods
             uint Analog_output_block1_LINEARIZATION_TYPE = 0;
             get_unsigned_value(context, 1698, 0, ref Analog_output_block1_OUT_SCALE_UNIT_INDEX);
             get_unsigned_value(context, 1699, 0, ref Analog_output_block1_LINEARIZATION_TYPE);
-            // Item 1518 is restored only when its saved value is 0. Item 1440 is restored only
-            // when its saved value differs from the forced value 2.
-            if ( Analog_output_block1_OUT_SCALE_UNIT_INDEX == 0 )
+            // Item 1518 is restored only when its saved value differs from the forced value 1.
+            // Item 1440 is restored only when its saved value differs from the forced value 2.
+            if ( Analog_output_block1_OUT_SCALE_UNIT_INDEX != 1 )
             {
                put_unsigned_value(context, 1518, 0, Analog_output_block1_OUT_SCALE_UNIT_INDEX);
                send_value(context, 1518, 0);
