@@ -31,9 +31,9 @@ namespace DeviceDriver.Types
             // MemberwiseClone copies the fields shallowly. Reference fields still point at the
             // same objects until RefClone replaces them.
             Object returnObj = this.MemberwiseClone();
-            // RefClone runs on this instance, not on returnObj, so any reference copies it makes
-            // go into this object.
-            RefClone();
+            // RefClone runs on returnObj, so any reference copies it makes
+            // go into the clone.
+            ((CAttributeValueBase)returnObj).RefClone();
             return returnObj;
         }
 
