@@ -28,17 +28,16 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Both start at 0 but are overwritten by the cond call.
-			UInt16 fromUnitId = 0;
-			UInt16 toUnitId = 0;
-			// Parameter order matters: fromUnitId receives the unit just looked up (cond's
-			// newUnit), and toUnitId receives the value the attribute held before this call
-			// (cond's oldUnit). Observers are not informed here so they are told only once, at the
+			UInt16 newUnit = 0;
+			UInt16 oldUnit = 0;
+			// Parameter order matters: newUnit receives the unit just looked up, and oldUnit
+			// receives the value the attribute held before this call. Observers are not informed here so they are told only once, at the
 			// end.
-			StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref fromUnitId, ref toUnitId);
-			// use target unit as unit conversion is to this unit
-			if( (toUnitId != fromUnitId) && (toUnitId != 0) )
+			StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+			// the values are converted from the old unit to the new one
+			if( (oldUnit != newUnit) && (oldUnit != 0) )
 			{
-				// No conversion happens when toUnitId is 0, i.e. while the attribute still holds
+				// No conversion happens when oldUnit is 0, i.e. while the attribute still holds
 				// its initial 0.
 				if( idx == eOnOfflineIdx.online ) // relations only work for device; in GUIX raises problems during editing
 				{
@@ -51,37 +50,37 @@ namespace DeviceDriver.AttributeComputation
 						// written back at once. Every parameter is independent of the others, so
 						// the order of these blocks does not matter.
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM17_LOW_CUT, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM26_HI_HI_LIM, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM28_HI_LIM, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM30_LO_LIM, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM32_LO_LO_LIM, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM33_HI_HI_ALM5_VALUE, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM34_HI_ALM5_VALUE, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM35_LO_ALM5_VALUE, idx, newValue, null);
 						oldValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						newValue = CUnitConversion.UnitConversion(fromUnitId, oldValue, toUnitId);
+						newValue = CUnitConversion.UnitConversion(newUnit, oldValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE, idx, newValue, null);
 					}
 				}

@@ -52,14 +52,14 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx_DTMObjects_0_UNIT2_EDeltaPInputUnit_relation_cil_unit_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me
             , eAttributeIdx attr, eOnOfflineIdx idx)
         {
-    ushort myOldUnit = 0;
     ushort myNewUnit = 0;
-    // Arguments bind by position, so myOldUnit receives the unit just looked up and myNewUnit the
+    ushort myOldUnit = 0;
+    // Arguments bind by position, so myNewUnit receives the unit just looked up and myOldUnit the
     // unit the attribute held before this call.
-    StartCompute_attrIdx_DTMObjects_0_UNIT2_EDeltaPInputUnit_relation_cil_unit_relation_attr_cond(me, attr, idx, false, ref myOldUnit, ref myNewUnit);
-    // Nothing is converted or discarded when both units match or when myNewUnit is 0. Flags and
+    StartCompute_attrIdx_DTMObjects_0_UNIT2_EDeltaPInputUnit_relation_cil_unit_relation_attr_cond(me, attr, idx, false, ref myNewUnit, ref myOldUnit);
+    // Nothing is converted or discarded when both units match or when myOldUnit is 0. Flags and
     // observers below are still handled in every case.
-    if (((myNewUnit != myOldUnit) && (myNewUnit != 0)))
+    if (((myOldUnit != myNewUnit) && (myOldUnit != 0)))
         {
         if ((idx == eOnOfflineIdx.idxDevice))
             {
@@ -68,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
             if ((!me.m_DeviceInteraction.UpDownloadActive))
                 {
                 double myValue = System.Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)(me.AttributeGetValue(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM105_E_DELTA_P_VALUE__ParamValueAttr, idx)))).GetValueAnyType());
-                double myRetVal = CUnitConversion.UnitConversion(myOldUnit, myValue, myNewUnit);
+                double myRetVal = CUnitConversion.UnitConversion(myNewUnit, myValue, myOldUnit);
                 me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM105_E_DELTA_P_VALUE, idx, myRetVal, null);
                 }
             }
@@ -122,27 +122,27 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx_DTMObjects_0_UNIT3_HeightUnitEasy_relation_cil_unit_relation_attr(DeviceDriver.AttributeComputation.CAttributeComputation me
             , eAttributeIdx attr, eOnOfflineIdx idx)
         {
-    ushort myOldUnit = 0;
     ushort myNewUnit = 0;
-    // Arguments bind by position, so myOldUnit receives the unit just looked up and myNewUnit the
+    ushort myOldUnit = 0;
+    // Arguments bind by position, so myNewUnit receives the unit just looked up and myOldUnit the
     // previous one.
-    StartCompute_attrIdx_DTMObjects_0_UNIT3_HeightUnitEasy_relation_cil_unit_relation_attr_cond(me, attr, idx, false, ref myOldUnit, ref myNewUnit);
-    if (((myNewUnit != myOldUnit) && (myNewUnit != 0)))
+    StartCompute_attrIdx_DTMObjects_0_UNIT3_HeightUnitEasy_relation_cil_unit_relation_attr_cond(me, attr, idx, false, ref myNewUnit, ref myOldUnit);
+    if (((myOldUnit != myNewUnit) && (myOldUnit != 0)))
         {
         if ((idx == eOnOfflineIdx.idxDevice))
             {
             if ((!me.m_DeviceInteraction.UpDownloadActive))
                 {
                 double myValue = System.Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)(me.AttributeGetValue(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM96_LEVEL_100_PERCENT_EASY__ParamValueAttr, idx)))).GetValueAnyType());
-                double myRetVal = CUnitConversion.UnitConversion(myOldUnit, myValue, myNewUnit);
+                double myRetVal = CUnitConversion.UnitConversion(myNewUnit, myValue, myOldUnit);
                 me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM96_LEVEL_100_PERCENT_EASY, idx, myRetVal, null);
                 // The same unit pair is applied to every value, so adding a value means adding it
                 // here and in the offline Destroy list below.
                 myValue = System.Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)(me.AttributeGetValue(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM95_LEVEL_OFFSET_EASY__ParamValueAttr, idx)))).GetValueAnyType());
-                myRetVal = CUnitConversion.UnitConversion(myOldUnit, myValue, myNewUnit);
+                myRetVal = CUnitConversion.UnitConversion(myNewUnit, myValue, myOldUnit);
                 me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM95_LEVEL_OFFSET_EASY, idx, myRetVal, null);
                 myValue = System.Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)(me.AttributeGetValue(eAttributeIdx.attrIdx___pressure_cal_basic_0_PARAM98_MEASURED_ACTUAL_LEVEL_EASY__ParamValueAttr, idx)))).GetValueAnyType());
-                myRetVal = CUnitConversion.UnitConversion(myOldUnit, myValue, myNewUnit);
+                myRetVal = CUnitConversion.UnitConversion(myNewUnit, myValue, myOldUnit);
                 me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM98_MEASURED_ACTUAL_LEVEL_EASY, idx, myRetVal, null);
                 }
             }

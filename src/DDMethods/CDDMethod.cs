@@ -545,12 +545,12 @@ namespace DeviceDriver.DDMethods
          CDDMethodContext context = new CDDMethodContext(AttributeComputation, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETLEVELADJUSTMODEEASYANDLINTABLEMODE");
          try
          {
-            uint Analog_output_block1_OUT_SCALE_UNIT_INDEX = 0;
+            uint Analog_output_block1_LEVEL_ADJUST_MODE_EASY = 0;
             uint Analog_output_block1_LINEARIZATION_TYPE = 0;
-            get_unsigned_value(context, 1518, 0, ref Analog_output_block1_OUT_SCALE_UNIT_INDEX);
+            get_unsigned_value(context, 1518, 0, ref Analog_output_block1_LEVEL_ADJUST_MODE_EASY);
             // The old values of items 1518 and 1440 are saved in 1698 and 1699 before being forced
             // to 1 and 2. RestoreLevelAdjustModeEasyAndLinTableMode reads them back.
-            put_unsigned_value( context, 1698, 0, Analog_output_block1_OUT_SCALE_UNIT_INDEX );
+            put_unsigned_value( context, 1698, 0, Analog_output_block1_LEVEL_ADJUST_MODE_EASY );
             get_unsigned_value(context, 1440, 0, ref Analog_output_block1_LINEARIZATION_TYPE);
             put_unsigned_value( context, 1699, 0, Analog_output_block1_LINEARIZATION_TYPE );
             put_unsigned_value(context, 1518, 0, 1);
@@ -581,15 +581,15 @@ namespace DeviceDriver.DDMethods
          CDDMethodContext context = new CDDMethodContext(AttributeComputation, attr, OnOffl, "DTMOBJECTS.0.METHOD.RESTORELEVELADJUSTMODEEASYANDLINTABLEMODE");
          try
          {
-            uint Analog_output_block1_OUT_SCALE_UNIT_INDEX = 0;
+            uint Analog_output_block1_LEVEL_ADJUST_MODE_EASY = 0;
             uint Analog_output_block1_LINEARIZATION_TYPE = 0;
-            get_unsigned_value(context, 1698, 0, ref Analog_output_block1_OUT_SCALE_UNIT_INDEX);
+            get_unsigned_value(context, 1698, 0, ref Analog_output_block1_LEVEL_ADJUST_MODE_EASY);
             get_unsigned_value(context, 1699, 0, ref Analog_output_block1_LINEARIZATION_TYPE);
             // Item 1518 is restored only when its saved value differs from the forced value 1.
             // Item 1440 is restored only when its saved value differs from the forced value 2.
-            if ( Analog_output_block1_OUT_SCALE_UNIT_INDEX != 1 )
+            if ( Analog_output_block1_LEVEL_ADJUST_MODE_EASY != 1 )
             {
-               put_unsigned_value(context, 1518, 0, Analog_output_block1_OUT_SCALE_UNIT_INDEX);
+               put_unsigned_value(context, 1518, 0, Analog_output_block1_LEVEL_ADJUST_MODE_EASY);
                send_value(context, 1518, 0);
                read_value(context, 1518, 0);
             }
