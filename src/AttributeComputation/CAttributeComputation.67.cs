@@ -464,7 +464,7 @@ namespace DeviceDriver.AttributeComputation
     {
       if(isDebugEnabled) log.Debug("CAttributeComputation()");
       // One slot per attribute state.
-      Attribute = new tAttribute_var[7775];
+      Attribute = new tAttribute_var[AttributeIdxCount];
       m_ComputationQueue = new CComputationQueue();
       m_ComputeThread = new CComputeThread();
       m_ExecutionMode = CDeviceDriver.eExecutionMode.ConstructedNotStartedMode;

@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
         {
 
             log.Debug("AttributeComputation Statistics ");
-            log.Debug("num Attributes:                " + 7775);
+            log.Debug("num Attributes:                " + AttributeIdxCount);
             // Element 0 stands for every entry, so both tables must hold at least one element or
             // this throws.
             log.Debug("const Bytes/Attribute (netto): " + Attribute_const[0].getSizeNetto().ToString());

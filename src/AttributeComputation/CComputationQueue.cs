@@ -26,8 +26,8 @@ namespace DeviceDriver.AttributeComputation
 			m_ComputeThread = CompThread;
 			for(eOnOfflineIdx idx=eOnOfflineIdx.offline; idx<eOnOfflineIdx.numOfflineIdx; idx++)
 			{
-				AttributeComputeListQueue[(int)idx] = new eAttributeIdx[7775];
-				for(int i=0; i<7775; i++)
+				AttributeComputeListQueue[(int)idx] = new eAttributeIdx[(int)eAttributeIdx.num_Attribute];
+				for(int i=0; i<(int)eAttributeIdx.num_Attribute; i++)
 					AttributeComputeListQueue[(int)idx][i] = eAttributeIdx.noAttribute;
 				AttributeComputeListStart[(int)idx] = eAttributeIdx.noAttribute;
 				AttributeComputeListNext [(int)idx] = eAttributeIdx.noAttribute;
@@ -87,7 +87,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				if(AttributeComputeListStart[(int)i] != eAttributeIdx.noAttribute)
 					numQueued++;
-				for(int j=0; j<7775; j++)
+				for(int j=0; j<(int)eAttributeIdx.num_Attribute; j++)
 				{
 					if(AttributeComputeListQueue[(int)i][j] != eAttributeIdx.noAttribute)
 						numQueued++;
