@@ -104,6 +104,12 @@ namespace DeviceDriver.AttributeComputation
     private tMenuItem_var[] allMenuItems_var = new tMenuItem_var[3781];
 
     internal bool DownloadActive = false;
+
+    /// <summary>
+    /// Whether the first observer registered the attribute's required parameters, per dataset, so
+    /// the last one releases exactly those.
+    /// </summary>
+    private readonly bool[,] m_RequiredForComputeAdded = new bool[AttributeIdxCount, (int)eOnOfflineIdx.numOfflineIdx];
     #endregion constants needed...
 
     #region StartObserve and StopObserve handling...
@@ -145,6 +151,7 @@ namespace DeviceDriver.AttributeComputation
           }
           if(DownloadActive == false || pleaseInformFactory)
           {
+            m_RequiredForComputeAdded[(int)attr, (int)OnOffl] = true;
             for(int i = Attribute_const[(int)attr].RequiredForCompute.Low; i <= Attribute_const[(int)attr].RequiredForCompute.High; i++)
               m_DeviceInteraction.AddRequired(RequiredForCompute[i], OnOffl);
           }
@@ -185,10 +192,11 @@ namespace DeviceDriver.AttributeComputation
           eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
           m_DeviceInteraction.DelRequired(param, OnOffl);
         }
-        // Skipped while a download is active, matching HandleStartObserve, which normally
-        // registers nothing then.
-        if (false == Attribute_const[(int)attr].RequiredForCompute.isEmpty() && !DownloadActive)
+        // Only what HandleStartObserve registered is released, whether or not a download is
+        // active now.
+        if (m_RequiredForComputeAdded[(int)attr, (int)OnOffl])
         {
+          m_RequiredForComputeAdded[(int)attr, (int)OnOffl] = false;
           for (int i = Attribute_const[(int)attr].RequiredForCompute.Low; i <= Attribute_const[(int)attr].RequiredForCompute.High; i++)
             m_DeviceInteraction.DelRequired(RequiredForCompute[i], OnOffl);
         }
